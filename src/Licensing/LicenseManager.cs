@@ -67,12 +67,12 @@ namespace Licensing
                 return true;
             else
             {
-                if (SPRuntime.IO.IniFileHelper.ReadValue("Application", "RT", vallalin.torvorio_38.torvorio_226.torvorio_5422, "0") == "1")
+                if (SPRuntime.IO.IniFileHelper.ReadValue("Application", "RT", DictionaryApp.Tools.AppPaths.ApplicationFile, "0") == "1")
                 {
-                    SPRuntime.IO.IniFileHelper.WriteValue("Application", "ID", "W7S" + serialNumber.ToString(), vallalin.torvorio_38.torvorio_226.torvorio_5422);
+                    SPRuntime.IO.IniFileHelper.WriteValue("Application", "ID", "W7S" + serialNumber.ToString(), DictionaryApp.Tools.AppPaths.ApplicationFile);
 
                     vallalin.torvorio_36.torvorio_214 km = new vallalin.torvorio_36.torvorio_214();
-                    km.torvorio_5263.Text = "W7S" + serialNumber.ToString();
+                    km.metroTextBoxMachineID.Text = "W7S" + serialNumber.ToString();
 
                     if (km.ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
                         return false;
@@ -81,7 +81,7 @@ namespace Licensing
 
                     try
                     {
-                        key = UInt32.Parse(km.torvorio_5264.Text);
+                        key = UInt32.Parse(km.metroTextBoxYourLicKey.Text);
                     }
                     catch { }
 

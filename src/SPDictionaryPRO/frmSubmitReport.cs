@@ -6,7 +6,7 @@ using System.IO;
 using System.Drawing;
 using System.ComponentModel;
 using SPDictionaryPRO.Views;
-using SPDictionaryPRO.Configuration;
+using DictionaryApp.Tools;
 using SPRuntime.IO;
 namespace SPDictionaryPRO
 {
@@ -53,7 +53,7 @@ namespace SPDictionaryPRO
         MetroFramework.Controls.MetroComboBox metroComboBoxResult;
         BackgroundWorker backgroundWorker1;
         private IContainer components = null;
-        static internal string UserId = IniFileHelper.ReadValue("Application", "ID", AppConfig.SettingsFilePath, "");
+        static internal string UserId = IniFileHelper.ReadValue("Application", "ID", AppPaths.ApplicationFile, "");
         /// <summary>
         /// The path is resolved once, when the type is first used, from the working directory at
         /// that moment and the stored ID.
@@ -83,7 +83,7 @@ namespace SPDictionaryPRO
             // A height of 220 cuts the form off above the correction label and text box, which
             // start at y 226.
             this.Size = new Size(418, 220);
-            metroTextBoxWordName.Text = frmMain.CurrentWord;
+            metroTextBoxWordName.Text = vallalin.torvorio_23.torvorio_57;
 
             Random ss = new Random();
             // Two Random instances created back to back on .NET Framework can get the same
@@ -106,7 +106,7 @@ namespace SPDictionaryPRO
         private void metroLinkShowMeaning_Click(object sender, EventArgs e)
         {
             var form = new frmShowMeaning();
-            frmShowMeaning.Word = frmMain.CurrentWord;
+            frmShowMeaning.Word = vallalin.torvorio_23.torvorio_57;
             form.Show();
         }
 

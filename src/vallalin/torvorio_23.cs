@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -14,7 +15,9 @@ using SPRuntime;
 using SPRuntime.App;
 using vallalin.torvorio_36;
 using vallalin.torvorio_37;
-using vallalin.torvorio_38;
+using DictionaryApp.Tools;
+using GalnoNia.Forms;
+using SPDictionaryPRO;
 using IniFileHelper = SPRuntime.IO.IniFileHelper;
 
 namespace vallalin
@@ -27,7 +30,7 @@ namespace vallalin
         public static string torvorio_57;
         static string dictionaryFile;
 
-        torvorio_213 popupTransWin;
+        PopupTransWinForm popupTransWin;
 
         static System.Timers.Timer reportTimer;
         public static string torvorio_516;
@@ -56,7 +59,7 @@ namespace vallalin
         /// any instance exists. A missing or non-numeric Timeout makes int.Parse throw inside the
         /// type initialiser.
         /// </summary>
-        internal static string torvorio_55 = IniFileHelper.ReadValue("Application", "ID", torvorio_226.torvorio_5422, "");
+        internal static string torvorio_55 = IniFileHelper.ReadValue("Application", "ID", AppPaths.ApplicationFile, "");
         /// <summary>
         /// The usage/report file sits in the current directory, not the exe folder. A startup
         /// shortcut sets the working directory to the exe folder.
@@ -64,12 +67,12 @@ namespace vallalin
         internal static string torvorio_56 = Environment.CurrentDirectory + "\\" + torvorio_55 + ".spr";
 
         public static string torvorio_58 = "";
-        public static string torvorio_511 = IniFileHelper.ReadValue("PopupTransWin", "Timeout", torvorio_226.torvorio_5422, "");
+        public static string torvorio_511 = IniFileHelper.ReadValue("PopupTransWin", "Timeout", AppPaths.ApplicationFile, "");
         /// <summary>
         /// Toast display time in milliseconds. A Timeout of "5" gives 5000.
         /// </summary>
         public static int torvorio_512 = int.Parse(torvorio_511) * 1000;
-        public static string torvorio_513 = IniFileHelper.ReadValue("Application", "MinorVersion", torvorio_226.torvorio_5432, "");
+        public static string torvorio_513 = IniFileHelper.ReadValue("Application", "MinorVersion", AppPaths.VersionInfoFile, "");
         /// <summary>
         /// Captured once at type load. A session running past midnight keeps the start date for
         /// report reset checks.
@@ -88,7 +91,7 @@ namespace vallalin
         {
             listBoxBookmarks.Items.Clear();
 
-            string[] sections = IniFileHelper.ReadSections(torvorio_226.torvorio_5442);
+            string[] sections = IniFileHelper.ReadSections(AppPaths.BookmarkFile);
             if (sections != null)
             {
                 string joinedSections = string.Join(Environment.NewLine, sections);
@@ -108,24 +111,24 @@ namespace vallalin
         {
             try
             {
-                if (IniFileHelper.ReadValue("Application", "Topmost", torvorio_226.torvorio_5422, "") == "True")
+                if (IniFileHelper.ReadValue("Application", "Topmost", AppPaths.ApplicationFile, "") == "True")
                 {
                     this.TopMost = true;
                 }
 
-                hotKeyDictionaryMain.AddHotKey(IniFileHelper.ReadValue("PopupTransWin", "Hotkey", torvorio_226.torvorio_5422, "Tab"));
+                hotKeyDictionaryMain.AddHotKey(IniFileHelper.ReadValue("PopupTransWin", "Hotkey", AppPaths.ApplicationFile, "Tab"));
 
-                if (torvorio_227.torvorio_5449 == "Valid")
+                if (SharedState.Text == "Valid")
                 {
-                    hotKeyDictionaryMain.AddHotKey("Control + Alt + " + IniFileHelper.ReadValue("Application", "ShowHideHotkey", torvorio_226.torvorio_5422, "") + "");
+                    hotKeyDictionaryMain.AddHotKey("Control + Alt + " + IniFileHelper.ReadValue("Application", "ShowHideHotkey", AppPaths.ApplicationFile, "") + "");
                 }
 
-                listBoxSearchResults.Font = new Font(IniFileHelper.ReadValue("Font", "ListboxFontName", torvorio_226.torvorio_5422, "Nirmala UI"), int.Parse(IniFileHelper.ReadValue("Font", "ListboxFontSize", torvorio_226.torvorio_5422, "10")));
-                listBoxBookmarks.Font = new Font(IniFileHelper.ReadValue("Font", "ListboxFontName", torvorio_226.torvorio_5422, "Nirmala UI"), int.Parse(IniFileHelper.ReadValue("Font", "ListboxFontSize", torvorio_226.torvorio_5422, "10")));
+                listBoxSearchResults.Font = new Font(IniFileHelper.ReadValue("Font", "ListboxFontName", AppPaths.ApplicationFile, "Nirmala UI"), int.Parse(IniFileHelper.ReadValue("Font", "ListboxFontSize", AppPaths.ApplicationFile, "10")));
+                listBoxBookmarks.Font = new Font(IniFileHelper.ReadValue("Font", "ListboxFontName", AppPaths.ApplicationFile, "Nirmala UI"), int.Parse(IniFileHelper.ReadValue("Font", "ListboxFontSize", AppPaths.ApplicationFile, "10")));
             }
             catch (Exception)
             {
-                IniFileHelper.WriteValue("Application", "LoadSettingsStartup", "CatchError-Startup", torvorio_226.torvorio_5426);
+                IniFileHelper.WriteValue("Application", "LoadSettingsStartup", "CatchError-Startup", AppPaths.ErrorLogFile);
             }
         }
 
@@ -191,8 +194,8 @@ namespace vallalin
                                 string date = DateTime.Now.ToShortDateString();
                                 // The word becomes the INI section name, so bookmarking the same
                                 // word again only overwrites its date and time.
-                                IniFileHelper.WriteValue(selectedWord, "Date", date, torvorio_226.torvorio_5442);
-                                IniFileHelper.WriteValue(selectedWord, "Time", fulltime, torvorio_226.torvorio_5442);
+                                IniFileHelper.WriteValue(selectedWord, "Date", date, AppPaths.BookmarkFile);
+                                IniFileHelper.WriteValue(selectedWord, "Time", fulltime, AppPaths.BookmarkFile);
                                 MessageBox.Show(this, "Bookmark sucessfull !", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 break;
                             }
@@ -224,7 +227,7 @@ namespace vallalin
                         }
                         catch
                         {
-                            ToastNotification.WordMeaningLoad("No internet", "No internet connection found", 1000, torvorio_226.torvorio_5425);
+                            ToastNotification.WordMeaningLoad("No internet", "No internet connection found", 1000, AppPaths.ToastWnfRenderFile);
 
                         }
 
@@ -240,7 +243,7 @@ namespace vallalin
                             }
                             else
                             {
-                                MicrosoftTTS.Speak(selectedWord, IniFileHelper.ReadValue("SpeechSys", "EngVoice", torvorio_226.torvorio_5422, "Male"));
+                                MicrosoftTTS.Speak(selectedWord, IniFileHelper.ReadValue("SpeechSys", "EngVoice", AppPaths.ApplicationFile, "Male"));
                             }
                         }
                         catch
@@ -260,7 +263,7 @@ namespace vallalin
                 try
                 {
                     // A null word becomes an empty query, so the browser still opens.
-                    BrowseLink.WebBrowserExternal("https://www.google.com/search?site=&source=talvovio&q=" + Uri.EscapeDataString(selectedWord ?? ""));
+                    Browser.OpenLink("https://www.google.com/search?site=&source=talvovio&q=" + Uri.EscapeDataString(selectedWord ?? ""));
                 }
                 catch
                 {
@@ -302,15 +305,15 @@ namespace vallalin
                             // When no dash exists, IndexOf returns -1 and the whole string is
                             // kept.
                             string meaningText = formattedMeaning.Substring(formattedMeaning.IndexOf("-") + 1);
-                            // The trimmed preview for unlicensed users uses torvorio_223.torvorio_1218
+                            // The trimmed preview for unlicensed users uses StringExtensions.Truncate
                             // with 15, followed by the upgrade notice.
-                            string limitedMeaning = torvorio_223.torvorio_1218(meaningText, 15) + "<b>...upgrade to *PRO*</b>";
+                            string limitedMeaning = StringExtensions.Truncate(meaningText, 15) + "<b>...upgrade to *PRO*</b>";
                             int dashIndex = formattedMeaning.IndexOf('-');
                             // Only meanings with a label before the first dash (index above 0) get
                             // the *PRO* preview. Unlabelled ones show meaningText in full.
                             if (dashIndex > 0)
                             {
-                                if (torvorio_227.torvorio_5449 == "Valid")
+                                if (SharedState.Text == "Valid")
                                 {
                                     htmlPanelToastNotifyH.Text += "<br></br>" + formattedMeaning + "";
                                 }
@@ -321,7 +324,7 @@ namespace vallalin
                             }
                             else
                             {
-                                if (torvorio_227.torvorio_5449 == "Valid")
+                                if (SharedState.Text == "Valid")
                                 {
                                     htmlPanelToastNotifyH.Text += "<br></br>" + formattedMeaning;
                                 }
@@ -334,7 +337,7 @@ namespace vallalin
                     }
                 }
                 // torvorio_512 is the configured timeout in milliseconds.
-                ToastNotification.WordMeaningLoad("<br><u>" + torvorio_58 + "</u></br>", htmlPanelToastNotifyH.Text, torvorio_512, torvorio_226.torvorio_5423);
+                ToastNotification.WordMeaningLoad("<br><u>" + torvorio_58 + "</u></br>", htmlPanelToastNotifyH.Text, torvorio_512, AppPaths.ToastNotificationRenderFile);
             }
             catch (Exception)
             {
@@ -351,7 +354,7 @@ namespace vallalin
                 }
                 catch
                 {
-                    ToastNotification.WordMeaningLoad("Not found !", "Word meaning not found", 1000, torvorio_226.torvorio_5425);
+                    ToastNotification.WordMeaningLoad("Not found !", "Word meaning not found", 1000, AppPaths.ToastWnfRenderFile);
                 }
             }
         }
@@ -370,14 +373,14 @@ namespace vallalin
                     string valueBNtoEN = IniFileHelper.ReadValue("ENtoBN", torvorio_57, "db\\bilingual_BA.spdb", "");
                     string ba2 = SPDICDB_M.SPCEM.Decrypt(valueBNtoEN, true);
                     torvorio_517 = "<b>বাংলা একাডেমি ডিকশনারি-</b>\n" + ba2;
-                    torvorio_518 = "<b>বাংলা একাডেমি-এর ডিকশনারি-</b>\n" + torvorio_223.torvorio_1218(ba2, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
+                    torvorio_518 = "<b>বাংলা একাডেমি-এর ডিকশনারি-</b>\n" + StringExtensions.Truncate(ba2, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
                 }
                 if (FindLangClass.FindLang(torvorio_57.Substring(0, 1)) == "Bangla")
                 {
                     string valueBNtoEN = IniFileHelper.ReadValue("BNtoEN", torvorio_57, "db\\bilingual_BA.spdb", "");
                     string ba2 = SPDICDB_M.SPCEM.Decrypt(valueBNtoEN, true);
                     torvorio_517 = "<b>বাংলা একাডেমি ডিকশনারি- </b>\n" + ba2;
-                    torvorio_518 = "<b>বাংলা একাডেমি ডিকশনারি-</b>\n" + torvorio_223.torvorio_1218(ba2, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
+                    torvorio_518 = "<b>বাংলা একাডেমি ডিকশনারি-</b>\n" + StringExtensions.Truncate(ba2, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
                 }
             }
             catch
@@ -406,12 +409,12 @@ namespace vallalin
                             string rawMeaning = meaning;
                             string formattedMeaning = separator.Replace(rawMeaning, "-");
                             string meaningText = formattedMeaning.Substring(formattedMeaning.IndexOf("-") + 1);
-                            string limitedMeaning = torvorio_223.torvorio_1218(meaningText, 15) + "<b>...upgrade to *PRO*</b>";
+                            string limitedMeaning = StringExtensions.Truncate(meaningText, 15) + "<b>...upgrade to *PRO*</b>";
 
                             int dashIndex = formattedMeaning.IndexOf('-');
                             if (dashIndex > 0)
                             {
-                                if (torvorio_227.torvorio_5449 == "Valid")
+                                if (SharedState.Text == "Valid")
                                 {
                                     htmlPanelOfflineResult.Text += "<br></br>" + formattedMeaning;
                                 }
@@ -422,7 +425,7 @@ namespace vallalin
                             }
                             else
                             {
-                                if (torvorio_227.torvorio_5449 == "Valid")
+                                if (SharedState.Text == "Valid")
                                 {
                                     htmlPanelOfflineResult.Text += "<br></br>" + formattedMeaning;
                                 }
@@ -457,7 +460,7 @@ namespace vallalin
             }
             // Runs even after the fallback, so the extra block is added beneath whatever the panel
             // now shows.
-            if (torvorio_227.torvorio_5449 == "Valid")
+            if (SharedState.Text == "Valid")
             {
                 htmlPanelOfflineResult.Text += "<br/><br/><br/>" + torvorio_517;
             }
@@ -475,7 +478,7 @@ namespace vallalin
         /// </summary>
         public void torvorio_115()
         {
-            string classicDBe2b = "db\\e2b-classic\\";
+            string classicDBe2b = "db/e2b-classic/";
             if (Directory.Exists(classicDBe2b))
             {
                 //database found
@@ -484,18 +487,18 @@ namespace vallalin
                 {
                     // Language is checked on the whole text here, not just the first character as
                     // elsewhere.
-                    pictureBoxEn2BnClassic.Image = Image.FromFile("img\\e2b-wnfw_460x160.spi");
+                    pictureBoxEn2BnClassic.Image = Image.FromFile("img/e2b-wnfw_460x160.spi");
 
                 }
                 if (FindLangClass.FindLang(metroTextBoxSearch.Text) == "English")
                 {
                     try
                     {
-                        pictureBoxEn2BnClassic.Image = Image.FromFile("db\\e2b-classic\\" + metroTextBoxSearch.Text);
+                        pictureBoxEn2BnClassic.Image = Image.FromFile("db/e2b-classic/" + metroTextBoxSearch.Text);
                     }
                     catch
                     {
-                        pictureBoxEn2BnClassic.Image = Image.FromFile("img\\e2b-wnf_460x160.spi");
+                        pictureBoxEn2BnClassic.Image = Image.FromFile("img/e2b-wnf_460x160.spi");
                     }
 
                 }
@@ -503,7 +506,7 @@ namespace vallalin
             else
             {
                 //database not found
-                pictureBoxEn2BnClassic.Image = Image.FromFile("img\\e2b-dbnf_460x160.spi");
+                pictureBoxEn2BnClassic.Image = Image.FromFile("img/e2b-dbnf_460x160.spi");
                 metroBtnEnBnClassicDBDownload.Visible = true;
             }
         }
@@ -517,14 +520,14 @@ namespace vallalin
         {
             try
             {
-                if (SPLicenseCheck.LicenseCheckOffline.Key(torvorio_226.torvorio_5434) == "Valid")
+                if (SPLicenseCheck.LicenseCheckOffline.Key(AppPaths.ProductKey) == "Valid")
                 {
-                    torvorio_227.torvorio_5449 = "Valid";
+                    SharedState.Text = "Valid";
                 }
                 else
                 {
-                    torvorio_227.torvorio_5449 = "InValid";
-                    if (IniFileHelper.ReadValue("Application", "RegWinStartup", torvorio_226.torvorio_5422, "True") == "True")
+                    SharedState.Text = "InValid";
+                    if (IniFileHelper.ReadValue("Application", "RegWinStartup", AppPaths.ApplicationFile, "True") == "True")
                     {
                         torvorio_214 registrationForm = new torvorio_214();
                         registrationForm.ShowDialog();
@@ -533,12 +536,12 @@ namespace vallalin
             }
             catch (Exception)
             {
-                torvorio_227.torvorio_5449 = "InValid";
-                IniFileHelper.WriteValue("Application", "LicenseCheckError", "Unable to generate PC ID", torvorio_226.torvorio_5426);
+                SharedState.Text = "InValid";
+                IniFileHelper.WriteValue("Application", "LicenseCheckError", "Unable to generate PC ID", AppPaths.ErrorLogFile);
             }
             // Hides the registration and Free-vs-PRO links only for a valid licence. The invalid
             // branch leaves the designer defaults in place.
-            if (torvorio_227.torvorio_5449 == "Valid")
+            if (SharedState.Text == "Valid")
             {
                 metroLinkRegistration.Visible = false;
                 metroLinkRegAbSep.Visible = false;
@@ -561,12 +564,12 @@ namespace vallalin
                 {
                     // Deletes any previous download first, so the elapsed handler never reads an
                     // older copy.
-                    if (File.Exists(torvorio_226.torvorio_5429))
+                    if (File.Exists(AppPaths.AucFile))
                     {
-                        File.Delete(torvorio_226.torvorio_5429);
+                        File.Delete(AppPaths.AucFile);
                     }
                     FileDownloader.IFileDownloader downloader = new FileDownloader.FileDownloader();
-                    downloader.DownloadFileAsync(new UriBuilder("https://cyrivex.example/files/apps/updates.txt").Uri, torvorio_226.torvorio_5429);
+                    downloader.DownloadFileAsync(new UriBuilder("https://cyrivex.example/files/apps/updates.txt").Uri, AppPaths.AucFile);
                     // Removing the handler before adding it keeps the same handler from being
                     // attached twice when the check runs again from the menu.
                     torvorio_519.Elapsed -= updateTimer_Elapsed;
@@ -587,30 +590,30 @@ namespace vallalin
         }
 
         /// <summary>
-        /// Same outcome as the offline check, but the decision comes from torvorio_30.torvorio_20.torvorio_11.
+        /// Same outcome as the offline check, but the decision comes from LicenseManager.CheckLicense.
         /// A throw there counts as "InValid".
         /// </summary>
         private void CheckOnlineLicense()
         {
             try
             {
-                if (torvorio_30.torvorio_20.torvorio_11(296, false))
+                if (Licensing.LicenseManager.CheckLicense(296, false))
                 {
-                    torvorio_227.torvorio_5449 = "Valid";
+                    SharedState.Text = "Valid";
                 }
                 else
                 {
-                    torvorio_227.torvorio_5449 = "InValid";
+                    SharedState.Text = "InValid";
                 }
             }
             catch
             {
-                torvorio_227.torvorio_5449 = "InValid";
+                SharedState.Text = "InValid";
             }
 
             try
             {
-                if (torvorio_227.torvorio_5449 == "Valid")
+                if (SharedState.Text == "Valid")
                 {
                     metroLinkRegistration.Visible = false;
                     metroLinkRegAbSep.Visible = false;
@@ -637,7 +640,7 @@ namespace vallalin
         /// </summary>
         private void CheckTrialKey()
         {
-            string trialKey = IniFileHelper.ReadValue("ProductKey", "Key3", torvorio_226.torvorio_5433, "");
+            string trialKey = IniFileHelper.ReadValue("ProductKey", "Key3", AppPaths.LicenseFile, "");
 
             if (trialKey.Length > 1)
             {
@@ -652,7 +655,7 @@ namespace vallalin
                     string serialKey = string.Join(string.Empty, fullKey.Skip(5));
                     if (SPLicense.LimitedLicenseCheck.LimitedSerialKey(serialKey) == "Valid")
                     {
-                        torvorio_227.torvorio_5449 = "Valid";
+                        SharedState.Text = "Valid";
                         metroLinkRegistration.Visible = false;
                         metroLinkRegAbSep.Visible = false;
 
@@ -663,7 +666,7 @@ namespace vallalin
                         metroLinkRemoveTrialActivationKey.Visible = true;
 
                         string defaultLink = "https://cyrivex.example/?utm_source=TrialActivation&utm_medium=DeskSoft&utm_campaign=TrialActivation";
-                        BrowseLink.WebBrowserExternal(IniFileHelper.ReadValue("GoLinks", "AdictPRO", torvorio_226.torvorio_5429, defaultLink));
+                        Browser.OpenLink(IniFileHelper.ReadValue("GoLinks", "AdictPRO", AppPaths.AucFile, defaultLink));
 
 
                     }
@@ -672,7 +675,7 @@ namespace vallalin
                         // Clears the expired key before restarting. On the next start the empty
                         // key routes to the RT-based check instead of looping on the expiry
                         // message.
-                        IniFileHelper.WriteValue("ProductKey", "Key3", null, torvorio_226.torvorio_5433);
+                        IniFileHelper.WriteValue("ProductKey", "Key3", null, AppPaths.LicenseFile);
                         MetroMessageBox.Show(this, "Trial activation key expired.\nGet again a free trial activation key from our website : https://cyrivex.example", "Expired", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         // Application.Restart ends this instance, so nothing after this line in
                         // the startup sequence runs meaningfully.
@@ -680,7 +683,7 @@ namespace vallalin
                     }
                     else
                     {
-                        torvorio_227.torvorio_5449 = "InValid";
+                        SharedState.Text = "InValid";
                     }
                 }
             }
@@ -688,17 +691,17 @@ namespace vallalin
             {
                 // The same setting is read twice. A value other than "0" or "1" is overwritten
                 // with "0", so the restart below happens at most once for that cause.
-                if (IniFileHelper.ReadValue("Application", "RT", torvorio_226.torvorio_5422, "0") == "0")
+                if (IniFileHelper.ReadValue("Application", "RT", AppPaths.ApplicationFile, "0") == "0")
                 {
                     CheckOfflineLicense();
                 }
-                else if (IniFileHelper.ReadValue("Application", "RT", torvorio_226.torvorio_5422, "0") == "1")
+                else if (IniFileHelper.ReadValue("Application", "RT", AppPaths.ApplicationFile, "0") == "1")
                 {
                     CheckOnlineLicense();
                 }
                 else
                 {
-                    IniFileHelper.WriteValue("Application", "RT", "0", torvorio_226.torvorio_5422);
+                    IniFileHelper.WriteValue("Application", "RT", "0", AppPaths.ApplicationFile);
                     Application.Restart();
                 }
             }
@@ -711,7 +714,7 @@ namespace vallalin
         void StartReportTimer()
         {
             reportTimer = new System.Timers.Timer();
-            reportTimer.Interval = int.Parse(IniFileHelper.ReadValue("info", "rptInterval", torvorio_226.torvorio_5448, "3600000")); // in milliseconds
+            reportTimer.Interval = int.Parse(IniFileHelper.ReadValue("info", "rptInterval", AppPaths.ImportantProgramFile, "3600000")); // in milliseconds
             reportTimer.Elapsed += reportTimer_Elapsed;
             reportTimer.Enabled = true;
         }
@@ -733,18 +736,18 @@ namespace vallalin
 
         /// <summary>
         /// Clears the usage file once, on the date the server set as rptReset. The LastSent entry
-        /// for today marks that the clear has happened. torvorio_221.torvorio_5411 was read at load, so the
+        /// for today marks that the clear has happened. DataCache.Data5 was read at load, so the
         /// skip only applies after a restart.
         /// </summary>
         void ResetReportLog()
         {
-            if (torvorio_221.torvorio_5411 == "True")
+            if (DataCache.Data5 == "True")
             {
                 //done already
             }
             else
             {
-                if (torvorio_221.torvorio_5410 == torvorio_515)
+                if (DataCache.Data4 == torvorio_515)
                 {
                     try
                     {
@@ -754,7 +757,7 @@ namespace vallalin
                     {
 
                     }
-                    IniFileHelper.WriteValue("LastSent", torvorio_515, "True", torvorio_226.torvorio_5448);
+                    IniFileHelper.WriteValue("LastSent", torvorio_515, "True", AppPaths.ImportantProgramFile);
                 }
             }
         }
@@ -764,7 +767,7 @@ namespace vallalin
         /// </summary>
         public void torvorio_123(object sender, DoWorkEventArgs e)
         {
-            clsErrorWordReport.SendErrorWordMeaning(torvorio_56, torvorio_55 + ".spr", torvorio_221.torvorio_5407, torvorio_221.torvorio_5408, torvorio_221.torvorio_5409);
+            clsErrorWordReport.SendErrorWordMeaning(torvorio_56, torvorio_55 + ".spr", DataCache.Data1, DataCache.Data2, DataCache.Data3);
         }
         /// <summary>
         /// Restarts the timer only after the send finishes, whether it succeeded or failed.
@@ -811,10 +814,10 @@ namespace vallalin
         /// </summary>
         void CreateStartupShortcutOnFirstRun()
         {
-            if (IniFileHelper.ReadValue("Application", "FirstTimeRun", torvorio_226.torvorio_5422, "0") == "0")
+            if (IniFileHelper.ReadValue("Application", "FirstTimeRun", AppPaths.ApplicationFile, "0") == "0")
             {
                 torvorio_126();
-                IniFileHelper.WriteValue("Application", "FirstTimeRun", "1", torvorio_226.torvorio_5422);
+                IniFileHelper.WriteValue("Application", "FirstTimeRun", "1", AppPaths.ApplicationFile);
             }
         }
 
@@ -824,14 +827,14 @@ namespace vallalin
         /// </summary>
         void LoadWordLists()
         {
-            string[] banglaWords = IniFileHelper.ReadSections(torvorio_226.torvorio_5447);
-            string[] englishWords = IniFileHelper.ReadSections(torvorio_226.torvorio_5440);
-            torvorio_222.torvorio_5414 = banglaWords.ToArray<string>();
-            torvorio_222.torvorio_5415 = englishWords.ToArray<string>();
+            string[] banglaWords = IniFileHelper.ReadSections(AppPaths.BnwrFile);
+            string[] englishWords = IniFileHelper.ReadSections(AppPaths.E2BWrbFile);
+            WordLists.Words1 = banglaWords.ToArray<string>();
+            WordLists.Words2 = englishWords.ToArray<string>();
             // AddRange appends. Calling this more than once would duplicate entries in the
             // combined list.
-            torvorio_222.torvorio_5417.AddRange(torvorio_222.torvorio_5414);
-            torvorio_222.torvorio_5417.AddRange(torvorio_222.torvorio_5415);
+            WordLists.WordList.AddRange(WordLists.Words1);
+            WordLists.WordList.AddRange(WordLists.Words2);
         }
 
         /// <summary>
@@ -842,14 +845,14 @@ namespace vallalin
         {
             try
             {
-                torvorio_221.torvorio_5407 = SPDICDB_T.SPCET.Decrypt(IniFileHelper.ReadValue("info", "server", torvorio_226.torvorio_5448, ""), true);
-                torvorio_221.torvorio_5408 = SPDICDB_T.SPCET.Decrypt(IniFileHelper.ReadValue("info", "access", torvorio_226.torvorio_5448, ""), true);
-                torvorio_221.torvorio_5409 = SPDICDB_T.SPCET.Decrypt(IniFileHelper.ReadValue("info", "token", torvorio_226.torvorio_5448, ""), true);
-                torvorio_221.torvorio_5410 = (IniFileHelper.ReadValue("info", "rptReset", torvorio_226.torvorio_5448, ""));
+                DataCache.Data1 = SPDICDB_T.SPCET.Decrypt(IniFileHelper.ReadValue("info", "server", AppPaths.ImportantProgramFile, ""), true);
+                DataCache.Data2 = SPDICDB_T.SPCET.Decrypt(IniFileHelper.ReadValue("info", "access", AppPaths.ImportantProgramFile, ""), true);
+                DataCache.Data3 = SPDICDB_T.SPCET.Decrypt(IniFileHelper.ReadValue("info", "token", AppPaths.ImportantProgramFile, ""), true);
+                DataCache.Data4 = (IniFileHelper.ReadValue("info", "rptReset", AppPaths.ImportantProgramFile, ""));
                 // Holds "True" only if today's reset has already been recorded.
-                torvorio_221.torvorio_5411 = (IniFileHelper.ReadValue("LastSent", torvorio_515, torvorio_226.torvorio_5448, ""));
-                torvorio_221.torvorio_5412 = IniFileHelper.ReadValue("info", "RptInterval", torvorio_226.torvorio_5448, "3600000");
-                torvorio_221.torvorio_5413 = IniFileHelper.ReadValue("info", "GoLinksActive", torvorio_226.torvorio_5448, "ON");
+                DataCache.Data5 = (IniFileHelper.ReadValue("LastSent", torvorio_515, AppPaths.ImportantProgramFile, ""));
+                DataCache.Data6 = IniFileHelper.ReadValue("info", "RptInterval", AppPaths.ImportantProgramFile, "3600000");
+                DataCache.Data7 = IniFileHelper.ReadValue("info", "GoLinksActive", AppPaths.ImportantProgramFile, "ON");
             }
             catch
             {
@@ -886,8 +889,8 @@ namespace vallalin
                 // The title mixes the runtime product version with the build number and status
                 // read from the version file. Failures here are swallowed so the form still shows.
                 metroTextBoxSearch.Icon= Image.FromFile("img//search_16.spi");
-                metroLabelTitle.Text = "Cyrivex Dictionary *PRO* ver. " + Application.ProductVersion + "(beta) build " + IniFileHelper.ReadValue("Application", "MinorVersion", torvorio_226.torvorio_5432, "") +
-                        " (" + IniFileHelper.ReadValue("Status", "Updated", torvorio_226.torvorio_5432, "✔️") + ")";
+                metroLabelTitle.Text = "Cyrivex Dictionary *PRO* ver. " + Application.ProductVersion + "(beta) build " + IniFileHelper.ReadValue("Application", "MinorVersion", AppPaths.VersionInfoFile, "") +
+                        " (" + IniFileHelper.ReadValue("Status", "Updated", AppPaths.VersionInfoFile, "✔️") + ")";
             }
             catch (Exception)
             {
@@ -898,12 +901,12 @@ namespace vallalin
 
         private void metroLinkFreeVsPROLink_Click(object sender, EventArgs e)
         {
-            torvorio_228.torvorio_1236();
+            Links.OpenFreeVsProPage();
         }
 
         private void liveChatWithSalesAgentToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            torvorio_228.torvorio_1231();
+            Links.OpenLiveChat();
         }
         //show menu
 
@@ -921,12 +924,12 @@ namespace vallalin
             }
             catch
             {
-                BrowseLink.WebBrowserExternal("https://cyrivex.example/software-activation-method/");
+                Browser.OpenLink("https://cyrivex.example/software-activation-method/");
             }
         }
         private void buyOnlineToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            torvorio_228.torvorio_1225();
+            Links.OpenBuyPage();
         }
 
         private void enterYourActivationKeyToolStripMenuItem_Click(object sender, EventArgs e)
@@ -939,38 +942,38 @@ namespace vallalin
 
         private void developersToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            torvorio_228.torvorio_1226();
+            Links.OpenDeveloperSite();
         }
 
         private void likeOurFacebookPageToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            torvorio_228.torvorio_1223();
+            Links.OpenFacebook();
         }
 
         private void followUsOnTwitterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            torvorio_228.torvorio_1224();
+            Links.OpenTwitter();
         }
 
         private void watchVideosOnYoutubeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            torvorio_228.torvorio_1221();
+            Links.OpenYouTube();
         }
 
         private void visitOurWebsiteToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            torvorio_228.torvorio_1227();
+            Links.OpenHomePage();
         }
 
         private void sendYourOpinionToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            torvorio_228.torvorio_1228();
+            Links.OpenContactPage();
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Hide();
-            torvorio_210 aboutForm = new torvorio_210();
+            frmAbout aboutForm = new frmAbout();
             aboutForm.ShowDialog();
             Show();
         }
@@ -991,7 +994,7 @@ namespace vallalin
 
         private void metroLinkVisitCyrivex_Click(object sender, EventArgs e)
         {
-            torvorio_228.torvorio_1227();
+            Links.OpenHomePage();
         }
         
         private void metroTileBtnHelp_Click(object sender, EventArgs e)
@@ -1001,17 +1004,17 @@ namespace vallalin
 
         private void openHelpFileToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            torvorio_228.torvorio_1237();
+            Links.OpenHelpFile();
         }
 
         private void readBlogPostsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            torvorio_228.torvorio_1232();
+            Links.OpenHelpPage();
         }
 
         private void helpOnLiveChatToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            torvorio_228.torvorio_1231();
+            Links.OpenLiveChat();
         }
 
         /// <summary>
@@ -1021,11 +1024,11 @@ namespace vallalin
         /// </summary>
         private void hotKeyDictionaryMain_HotKeyPressed(object sender, SPKBHook.HotKeyEventArgs e)
         {
-            if (IniFileHelper.ReadValue("PopupTransWin", "CallTransWin", torvorio_226.torvorio_5422, "When_I_Press_Hotkey") == "When_I_Press_Hotkey")
+            if (IniFileHelper.ReadValue("PopupTransWin", "CallTransWin", AppPaths.ApplicationFile, "When_I_Press_Hotkey") == "When_I_Press_Hotkey")
             {
-                if (e.HotKey.ToString() == IniFileHelper.ReadValue("PopupTransWin", "Hotkey", torvorio_226.torvorio_5422, "Tab"))
+                if (e.HotKey.ToString() == IniFileHelper.ReadValue("PopupTransWin", "Hotkey", AppPaths.ApplicationFile, "Tab"))
                 {
-                    if (IniFileHelper.ReadValue("PopupTransWin", "Type", torvorio_226.torvorio_5422, "Toast Notification") == "Popup Window")
+                    if (IniFileHelper.ReadValue("PopupTransWin", "Type", AppPaths.ApplicationFile, "Toast Notification") == "Popup Window")
                     {
                         SendKeys.Send("^{c}");
                         // The 100 ms pause lets the target app answer the copy before the
@@ -1033,7 +1036,7 @@ namespace vallalin
                         Thread.Sleep(100);
                         try
                         {
-                            if (IniFileHelper.ReadValue("PopupTransWin", "PhaseCapture", torvorio_226.torvorio_5422, "True") == "True")
+                            if (IniFileHelper.ReadValue("PopupTransWin", "PhaseCapture", AppPaths.ApplicationFile, "True") == "True")
                             {
                                 // The test is on the previous value of torvorio_58, not the new
                                 // clipboard text.
@@ -1060,30 +1063,30 @@ namespace vallalin
                         {
                             // Only one popup window is kept. An open one is closed before a new
                             // one is created, so the new window reads the fresh torvorio_58.
-                            torvorio_213 openPopup = (torvorio_213)Application.OpenForms["frmPopupTransWin"];
+                            PopupTransWinForm openPopup = (PopupTransWinForm)Application.OpenForms["frmPopupTransWin"];
                             if (openPopup != null)
                             {
                                 openPopup.Close();
                             }
-                            popupTransWin = new torvorio_213();
+                            popupTransWin = new PopupTransWinForm();
                             popupTransWin.Show();
                         }
                         catch (Exception)
                         {
-                            torvorio_213 openPopup = (torvorio_213)Application.OpenForms["frmPopupTransWin"];
+                            PopupTransWinForm openPopup = (PopupTransWinForm)Application.OpenForms["frmPopupTransWin"];
                             if (openPopup != null)
                             {
                                 openPopup.Close();
                             }
                         }
                     }
-                    else if (IniFileHelper.ReadValue("PopupTransWin", "Type", torvorio_226.torvorio_5422, "Toast Notification") == "Toast Notificaiton")
+                    else if (IniFileHelper.ReadValue("PopupTransWin", "Type", AppPaths.ApplicationFile, "Toast Notification") == "Toast Notification")
                     {
                         SendKeys.Send("^{c}");
                         Thread.Sleep(100);
                         try
                         {
-                            if (IniFileHelper.ReadValue("PopupTransWin", "PhaseCapture", torvorio_226.torvorio_5422, "True") == "True")
+                            if (IniFileHelper.ReadValue("PopupTransWin", "PhaseCapture", AppPaths.ApplicationFile, "True") == "True")
                             {
                                 if (torvorio_58.Contains(" "))
                                 {
@@ -1097,11 +1100,11 @@ namespace vallalin
                                 // leaves dictionaryFile unchanged.
                                 if (FindLangClass.FindLang(torvorio_58) == "Bangla")
                                 {
-                                    dictionaryFile = torvorio_226.torvorio_5436;
+                                    dictionaryFile = AppPaths.B2EMegaDatabase;
                                 }
                                 if (FindLangClass.FindLang(torvorio_58) == "English")
                                 {
-                                    dictionaryFile = torvorio_226.torvorio_5435;
+                                    dictionaryFile = AppPaths.E2BMegaDatabase;
                                 }
                             }
                             else
@@ -1121,7 +1124,7 @@ namespace vallalin
                         DialogResult result = MessageBox.Show(this, "Go 'Settings' page and then click on 'Popup TransWin' tab and choose a Popup TansWindow Type. \n\nClick 'OK' button to learn how to fix this error.", "No TransWin Type Detect", MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
                         if (result == DialogResult.OK)
                         {
-                            torvorio_228.torvorio_1235();
+                            Links.OpenWebsite();
                         }
                         else
                         {
@@ -1133,7 +1136,7 @@ namespace vallalin
                 }
 
                 //system tray menu
-                if (e.HotKey == "Control + Alt + " + IniFileHelper.ReadValue("Application", "ShowHideHotkey", torvorio_226.torvorio_5422, "") + "")
+                if (e.HotKey == "Control + Alt + " + IniFileHelper.ReadValue("Application", "ShowHideHotkey", AppPaths.ApplicationFile, "") + "")
                 {
                     if (this.WindowState == FormWindowState.Normal)
                     {
@@ -1154,21 +1157,21 @@ namespace vallalin
 
         public void torvorio_153()
         {
-            if (File.Exists(torvorio_226.torvorio_5437))
+            if (File.Exists(AppPaths.B2EDatabase))
             {
                 metroPanelbn2bnDBNotFound.Hide();
                 try
                 {
-                    string[] words = IniFileHelper.ReadKeys("Words", torvorio_226.torvorio_5437);
+                    string[] words = IniFileHelper.ReadKeys("Words", AppPaths.B2EDatabase);
                     ClassDataFiltering.Words = words.ToArray();
-                    string encryptedMeaning = IniFileHelper.ReadValue("Words", torvorio_57, torvorio_226.torvorio_5437, "");
+                    string encryptedMeaning = IniFileHelper.ReadValue("Words", torvorio_57, AppPaths.B2EDatabase, "");
                     string meaning = SPDICDB_M.SPCEM.Decrypt (encryptedMeaning, true);
-                    string limitedMeaning = torvorio_223.torvorio_1218(meaning, 50) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
-                    if (torvorio_227.torvorio_5449 == "Valid")
+                    string limitedMeaning = StringExtensions.Truncate(meaning, 50) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
+                    if (SharedState.Text == "Valid")
                     {
                         htmlPanelbn2en.Text = meaning;
                     }
-                    if (torvorio_227.torvorio_5449 == "InValid")
+                    if (SharedState.Text == "InValid")
                     {
                         htmlPanelbn2en.Text = limitedMeaning;
                     }
@@ -1186,23 +1189,23 @@ namespace vallalin
 
         void LoadEn2En()
         {
-            if (File.Exists(torvorio_226.torvorio_5439))
+            if (File.Exists(AppPaths.E2EDatabase))
             {
                 metroPanelEn2EnNODB.Hide();
                 try
                 {
                     if (metroTextBoxSearch.Text.Length > 0)
                     {
-                        string[] words = IniFileHelper.ReadKeys("Words", torvorio_226.torvorio_5438);
+                        string[] words = IniFileHelper.ReadKeys("Words", AppPaths.E2ERenderFile);
                         ClassDataFiltering.Words = words.ToArray();
-                        string wordKey = IniFileHelper.ReadValue("Words", torvorio_57, torvorio_226.torvorio_5438, "");
-                        var meaning = IniFileHelper.ReadValue("Words", wordKey, torvorio_226.torvorio_5439, "");
-                        var limitedMeaning = torvorio_223.torvorio_1218(meaning, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
-                        if (torvorio_227.torvorio_5449 == "Valid")
+                        string wordKey = IniFileHelper.ReadValue("Words", torvorio_57, AppPaths.E2ERenderFile, "");
+                        var meaning = IniFileHelper.ReadValue("Words", wordKey, AppPaths.E2EDatabase, "");
+                        var limitedMeaning = StringExtensions.Truncate(meaning, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
+                        if (SharedState.Text == "Valid")
                         {
                             htmlPanelEN2EN.Text = meaning;
                         }
-                        if (torvorio_227.torvorio_5449 == "InValid")
+                        if (SharedState.Text == "InValid")
                         {
                             htmlPanelEN2EN.Text = limitedMeaning;
                         }
@@ -1232,18 +1235,18 @@ namespace vallalin
             {
                 if (metroTextBoxSearch.Text.Length > 0)
                 {
-                    string encryptedMeaning = IniFileHelper.ReadValue("Words", torvorio_57, torvorio_226.torvorio_5446, "");
+                    string encryptedMeaning = IniFileHelper.ReadValue("Words", torvorio_57, AppPaths.B2EM2Database, "");
                     string meaning = SPDICDB_M.SPCEM.Decrypt(encryptedMeaning, true);
                     int i = meaning.IndexOf("[");
 
                     if (i > 0) meaning = meaning.Substring(0, i);
 
                     string commaMeaning = meaning.Replace("#", ",");
-                    if (torvorio_227.torvorio_5449 == "Valid")
+                    if (SharedState.Text == "Valid")
                     {
                         htmlPanelOfflineResult.Text = "<b><u>word</u><b><br></br><br></br>" + meaning;
                     }
-                    if (torvorio_227.torvorio_5449 == "InValid")
+                    if (SharedState.Text == "InValid")
                     {
                         htmlPanelOfflineResult.Text = "<b><u>word</u><b><br></br><br></br>" + meaning;
                     }
@@ -1267,18 +1270,18 @@ namespace vallalin
             {
                 if (metroTextBoxSearch.Text.Length > 0)
                 {
-                    string encryptedMeaning = IniFileHelper.ReadValue("Words", torvorio_57, torvorio_226.torvorio_5441, "");
+                    string encryptedMeaning = IniFileHelper.ReadValue("Words", torvorio_57, AppPaths.E2BM2Database, "");
                     string meaning = SPDICDB_M.SPCEM.Decrypt(encryptedMeaning, true);
                     int i = meaning.IndexOf("[");
 
                     if (i > 0) meaning = meaning.Substring(0, i);
 
                     string commaMeaning = meaning.Replace("#", ",");
-                    if (torvorio_227.torvorio_5449 == "Valid")
+                    if (SharedState.Text == "Valid")
                     {
                         htmlPanelOfflineResult.Text = "<b><u>word</u><b><br></br><br></br>" + commaMeaning;
                     }
-                    if (torvorio_227.torvorio_5449 == "InValid")
+                    if (SharedState.Text == "InValid")
                     {
                         htmlPanelOfflineResult.Text = "<b><u>word</u><b><br></br><br></br>" + commaMeaning;
                     }
@@ -1300,7 +1303,7 @@ namespace vallalin
             {
                 if (torvorio_58.Length > 0)
                 {
-                    string encryptedMeaning = IniFileHelper.ReadValue("Words", torvorio_58, torvorio_226.torvorio_5446,"");
+                    string encryptedMeaning = IniFileHelper.ReadValue("Words", torvorio_58, AppPaths.B2EM2Database,"");
                     string meaning = (SPDICDB_M.SPCEM.Decrypt(encryptedMeaning, true));
                     int i = meaning.IndexOf("[");
 
@@ -1308,17 +1311,17 @@ namespace vallalin
 
                     string commaMeaning = meaning.Replace("#", ",");
 
-                    if (torvorio_227.torvorio_5449 == "Valid")
+                    if (SharedState.Text == "Valid")
                     {
                         htmlPanelToastNotifyH.Text = "<b><u>word</u><b><br></br><br></br>" + meaning;
-                        ToastNotification.WordMeaningLoad("<br><u>" + torvorio_58 + "</u></br>", htmlPanelToastNotifyH.Text, torvorio_512,torvorio_226.torvorio_5423);
+                        ToastNotification.WordMeaningLoad("<br><u>" + torvorio_58 + "</u></br>", htmlPanelToastNotifyH.Text, torvorio_512,AppPaths.ToastNotificationRenderFile);
                     }
-                    if (torvorio_227.torvorio_5449 == "InValid")
+                    if (SharedState.Text == "InValid")
                     {
                         // The unlicensed branch appends to the panel text left from torvorio_113, so
                         // the toast shows the class headings collected before the failure too.
                         htmlPanelToastNotifyH.Text += "<b><u>word</u><b><br></br><br></br>" + meaning;
-                        ToastNotification.WordMeaningLoad("<br><u>" + torvorio_58 + "</u></br>", htmlPanelToastNotifyH.Text, torvorio_512, torvorio_226.torvorio_5423);
+                        ToastNotification.WordMeaningLoad("<br><u>" + torvorio_58 + "</u></br>", htmlPanelToastNotifyH.Text, torvorio_512, AppPaths.ToastNotificationRenderFile);
                     }
                 }
                 else
@@ -1329,7 +1332,7 @@ namespace vallalin
             }
             catch (Exception)
             {
-                ToastNotification.WordMeaningLoad("Not found !", "Word meaning not found", 1000, torvorio_226.torvorio_5425);
+                ToastNotification.WordMeaningLoad("Not found !", "Word meaning not found", 1000, AppPaths.ToastWnfRenderFile);
             }
         }
 
@@ -1339,20 +1342,20 @@ namespace vallalin
             {
                 if (torvorio_58.Length > 0)
                 {
-                    string value = IniFileHelper.ReadValue("Words", torvorio_58.ToLower(), torvorio_226.torvorio_5441, "");
+                    string value = IniFileHelper.ReadValue("Words", torvorio_58.ToLower(), AppPaths.E2BM2Database, "");
                     string meaning = SPDICDB_M.SPCEM.Decrypt(value, true);
                     int i = meaning.IndexOf("[");
                     if (i > 0) meaning = meaning.Substring(0, i);
                     string commaMeaning = meaning.Replace("#", ",");
-                    if (torvorio_227.torvorio_5449 == "Valid")
+                    if (SharedState.Text == "Valid")
                     {
                         htmlPanelToastNotifyH.Text = "<b><u>word</u><b><br></br><br></br>" + commaMeaning;
-                        ToastNotification.WordMeaningLoad("<br><u>" + torvorio_58 + "</u></br>", htmlPanelToastNotifyH.Text, torvorio_512,torvorio_226.torvorio_5423);
+                        ToastNotification.WordMeaningLoad("<br><u>" + torvorio_58 + "</u></br>", htmlPanelToastNotifyH.Text, torvorio_512,AppPaths.ToastNotificationRenderFile);
                     }
-                    if (torvorio_227.torvorio_5449 == "InValid")
+                    if (SharedState.Text == "InValid")
                     {
                         htmlPanelToastNotifyH.Text = "<b><u>word</u><b><br></br><br></br>" + commaMeaning;
-                        ToastNotification.WordMeaningLoad("<br><u>" + torvorio_58 + "</u></br>", htmlPanelToastNotifyH.Text, torvorio_512,torvorio_226.torvorio_5423);
+                        ToastNotification.WordMeaningLoad("<br><u>" + torvorio_58 + "</u></br>", htmlPanelToastNotifyH.Text, torvorio_512,AppPaths.ToastNotificationRenderFile);
                     }
                 }
                 else
@@ -1362,7 +1365,7 @@ namespace vallalin
             }
             catch (Exception)
             {
-                ToastNotification.WordMeaningLoad("Not found !", "Word meaning not found", 1000, torvorio_226.torvorio_5425);
+                ToastNotification.WordMeaningLoad("Not found !", "Word meaning not found", 1000, AppPaths.ToastWnfRenderFile);
             }
         }
 
@@ -1373,7 +1376,7 @@ namespace vallalin
         /// </summary>
         private void LoadBn2Bn()
         {
-            if (File.Exists("db\\bn2bn_adba.spdb"))
+            if (File.Exists("db/bn2bn_adba.spdb"))
             {
                 metroPanelBNtoBNDBNotFound.Hide();
                 try
@@ -1397,7 +1400,7 @@ namespace vallalin
                 {
                     string valueBNtoEN = IniFileHelper.ReadValue("BA", torvorio_57, "db\\bn2bn_adba.spdb", "");
                     string value2 = SPDICDB_M.SPCEM.Decrypt(valueBNtoEN, true);
-                    bn2bnBaLimited = "<b>বাংলা একাডেমি-এর ডাটাবেজ হতেঃ</b>\n" + torvorio_223.torvorio_1218(value2, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
+                    bn2bnBaLimited = "<b>বাংলা একাডেমি-এর ডাটাবেজ হতেঃ</b>\n" + StringExtensions.Truncate(value2, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
                     bn2bnBaFull = "<b>বাংলা একাডেমি-এর ডাটাবেজ হতেঃ</b>\n" + value2;
                 }
                 catch (Exception)
@@ -1411,7 +1414,7 @@ namespace vallalin
                     string valueENtoEN = IniFileHelper.ReadValue("AD", torvorio_57, "db\\bn2bn_adba.spdb", "");
                     string enValue = SPDICDB_M.SPCEM.Decrypt(valueENtoEN, true);
 
-                    bn2bnAdLimited = "<b>অপরাজেয় ডিকশনারি *প্রো* এর ডাটাবেজ হতেঃ</b>\n" + torvorio_223.torvorio_1218(enValue, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
+                    bn2bnAdLimited = "<b>অপরাজেয় ডিকশনারি *প্রো* এর ডাটাবেজ হতেঃ</b>\n" + StringExtensions.Truncate(enValue, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
                     bn2bnAdFull = "<b>অপরাজেয় ডিকশনারি *প্রো* এর ডাটাবেজ হতেঃ</b>\n" + enValue;
                 }
                 catch (Exception)
@@ -1422,33 +1425,33 @@ namespace vallalin
                 // With both sources empty, this first branch shows the empty AD text.
                 if (bn2bnBaFull == "")
                 {
-                    if (torvorio_227.torvorio_5449 == "Valid")
+                    if (SharedState.Text == "Valid")
                     {
                         htmlPanelBN2BN.Text = bn2bnAdFull;
                     }
-                    if (torvorio_227.torvorio_5449 == "InValid")
+                    if (SharedState.Text == "InValid")
                     {
                         htmlPanelBN2BN.Text = bn2bnAdLimited;
                     }
                 }
                 else if (bn2bnAdFull == "")
                 {
-                    if (torvorio_227.torvorio_5449 == "Valid")
+                    if (SharedState.Text == "Valid")
                     {
                         htmlPanelBN2BN.Text = bn2bnBaFull;
                     }
-                    if (torvorio_227.torvorio_5449 == "InValid")
+                    if (SharedState.Text == "InValid")
                     {
                         htmlPanelBN2BN.Text = bn2bnBaLimited;
                     }
                 }
                 else
                 {
-                    if (torvorio_227.torvorio_5449 == "Valid")
+                    if (SharedState.Text == "Valid")
                     {
                         htmlPanelBN2BN.Text = bn2bnAdFull + bn2bnBaFull;
                     }
-                    if (torvorio_227.torvorio_5449 == "InValid")
+                    if (SharedState.Text == "InValid")
                     {
                         htmlPanelBN2BN.Text = bn2bnBaLimited + bn2bnAdLimited;
                     }
@@ -1513,16 +1516,16 @@ namespace vallalin
                 if (FindLangClass.FindLang(metroTextBoxSearch.Text.Substring(0, 1)) == "Bangla")
                 {
                     metroTextBoxSearch.Icon = Image.FromFile("img//bd_flag_16.spi");
-                    string[] words = IniFileHelper.ReadSections(torvorio_226.torvorio_5447);
+                    string[] words = IniFileHelper.ReadSections(AppPaths.BnwrFile);
                     ClassDataFiltering.Words = words.ToArray();
-                    dictionaryFile = torvorio_226.torvorio_5436;
+                    dictionaryFile = AppPaths.B2EMegaDatabase;
                 }
                 else if (FindLangClass.FindLang(metroTextBoxSearch.Text.Substring(0, 1)) == "English")
                 {
                     metroTextBoxSearch.Icon = Image.FromFile("img//us_flag_16.spi");
-                    string[] words = IniFileHelper.ReadSections(torvorio_226.torvorio_5440);
+                    string[] words = IniFileHelper.ReadSections(AppPaths.E2BWrbFile);
                     ClassDataFiltering.Words = words.ToArray();
-                    dictionaryFile = torvorio_226.torvorio_5435;
+                    dictionaryFile = AppPaths.E2BMegaDatabase;
                 }
                 else
                 {
@@ -1542,12 +1545,12 @@ namespace vallalin
                 string searchText = this.metroTextBoxSearch.Text;
                 if (searchText.Length == 0) return;
 
-                if (torvorio_227.torvorio_5449 == "Valid")
+                if (SharedState.Text == "Valid")
                 {
                     // Licensed users get the configured count (default 10). Others always get 5
                     // plus an upgrade line. That line is selectable, and choosing it looks it up
                     // like a word.
-                    int resultCount = (int.Parse(IniFileHelper.ReadValue("SearchOptions", "ShowResults", torvorio_226.torvorio_5422, "10")));
+                    int resultCount = (int.Parse(IniFileHelper.ReadValue("SearchOptions", "ShowResults", AppPaths.ApplicationFile, "10")));
                     string[] matches;
                     int[] scores;
                     ClassDataFiltering.FindBestMatches(searchText, resultCount, out matches, out scores);
@@ -1595,8 +1598,8 @@ namespace vallalin
             {
                 Hide();
                 metroBtnEnBnClassicDBDownload.Enabled = false;
-                torvorio_211.torvorio_5198 = 2;
-                torvorio_211 downloadForm = new torvorio_211();
+                frmDatabaseDownloader.SelectedDatabaseIndex = 2;
+                frmDatabaseDownloader downloadForm = new frmDatabaseDownloader();
                 downloadForm.ShowDialog();
                 metroBtnEnBnClassicDBDownload.Enabled = true;
                 Show();
@@ -1732,12 +1735,12 @@ namespace vallalin
                 torvorio_57 = listBoxBookmarks.SelectedItem.ToString();
                 if (FindLangClass.FindLang(listBoxBookmarks.SelectedItem.ToString().Substring(0, 1)) == "Bangla")
                 {
-                    dictionaryFile = torvorio_226.torvorio_5436;
+                    dictionaryFile = AppPaths.B2EMegaDatabase;
                     torvorio_114();
                 }
                 if (FindLangClass.FindLang(listBoxBookmarks.SelectedItem.ToString().Substring(0, 1)) == "English")
                 {
-                    dictionaryFile = torvorio_226.torvorio_5435;
+                    dictionaryFile = AppPaths.E2BMegaDatabase;
                     torvorio_114();
                 }
             }
@@ -1791,7 +1794,7 @@ namespace vallalin
                 {
                     case DialogResult.Yes:
                         {
-                            IniFileHelper.DeleteSection(listBoxBookmarks.SelectedItem.ToString(), torvorio_226.torvorio_5442);
+                            IniFileHelper.DeleteSection(listBoxBookmarks.SelectedItem.ToString(), AppPaths.BookmarkFile);
                             torvorio_110();
                             MessageBox.Show(this, "Bookmark removed sucessfull !", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             break;
@@ -1851,7 +1854,7 @@ namespace vallalin
 
         private void AboutMenu_Click(object sender, EventArgs e)
         {
-            torvorio_210 aboutForm = new torvorio_210();
+            frmAbout aboutForm = new frmAbout();
             aboutForm.Show();
         }
 
@@ -1865,13 +1868,13 @@ namespace vallalin
             {
                 notifyIconSysTray.BalloonTipIcon = ToolTipIcon.Info;
                 notifyIconSysTray.BalloonTipTitle = "Cyrivex Dictionary *PRO* Running in background.";
-                notifyIconSysTray.BalloonTipText = "Double click on the icon to restore the application.Or press Ctrl + Alt +" + IniFileHelper.ReadValue("Application", "ShowHideHotkey", torvorio_226.torvorio_5422, "") + " !";
+                notifyIconSysTray.BalloonTipText = "Double click on the icon to restore the application.Or press Ctrl + Alt +" + IniFileHelper.ReadValue("Application", "ShowHideHotkey", AppPaths.ApplicationFile, "") + " !";
 
                 if (FormWindowState.Minimized == this.WindowState)
                 {
                     notifyIconSysTray.ContextMenuStrip = new ContextMenuStrip();
-                    notifyIconSysTray.ContextMenuStrip.Items.Add("About 😃", Image.FromFile(Application.StartupPath + "\\img\\info_16.spi"), AboutMenu_Click);
-                    notifyIconSysTray.ContextMenuStrip.Items.Add("Exit Application 😢", Image.FromFile(Application.StartupPath + "\\img\\close_16.spi"), ExitMenu_Click);
+                    notifyIconSysTray.ContextMenuStrip.Items.Add("About 😃", Image.FromFile(Application.StartupPath + "/img/info_16.spi"), AboutMenu_Click);
+                    notifyIconSysTray.ContextMenuStrip.Items.Add("Exit Application 😢", Image.FromFile(Application.StartupPath + "/img/close_16.spi"), ExitMenu_Click);
                     notifyIconSysTray.Visible = true;
                     notifyIconSysTray.ShowBalloonTip(500);
                     Hide();
@@ -1917,8 +1920,8 @@ namespace vallalin
             {
                 Hide();
                 metroButtonEntoEnDBDownload.Enabled = false;
-                torvorio_211.torvorio_5198 = 5;
-                torvorio_211 downloadForm = new torvorio_211();
+                frmDatabaseDownloader.SelectedDatabaseIndex = 5;
+                frmDatabaseDownloader downloadForm = new frmDatabaseDownloader();
                 downloadForm.ShowDialog();
                 metroButtonEntoEnDBDownload.Enabled = true;
                 Show();
@@ -1935,8 +1938,8 @@ namespace vallalin
             {
                 Hide();
                 metroButtonDownloadDBbn2enD.Enabled = false;
-                torvorio_211.torvorio_5198 = 3;
-                torvorio_211 downloadForm = new torvorio_211();
+                frmDatabaseDownloader.SelectedDatabaseIndex = 3;
+                frmDatabaseDownloader downloadForm = new frmDatabaseDownloader();
                 downloadForm.ShowDialog();
                 metroButtonDownloadDBbn2enD.Enabled = true;
                 Show();
@@ -1953,8 +1956,8 @@ namespace vallalin
             {
                 Hide();
                 metroButtonEntoEnDBDownload.Enabled = false;
-                torvorio_211.torvorio_5198 = 4;
-                torvorio_211 downloadForm = new torvorio_211();
+                frmDatabaseDownloader.SelectedDatabaseIndex = 4;
+                frmDatabaseDownloader downloadForm = new frmDatabaseDownloader();
                 downloadForm.ShowDialog();
                 metroButtonEntoEnDBDownload.Enabled = true;
                 Show();
@@ -1976,19 +1979,19 @@ namespace vallalin
             // Copies report settings from the downloaded update file into the report settings
             // file. Missing keys become empty, except the interval (3600000) and the GoLinks flag
             // ("ON"), which keep their defaults.
-            IniFileHelper.WriteValue("info", "server", IniFileHelper.ReadValue("GalnoNia", "server", torvorio_226.torvorio_5429, ""), torvorio_226.torvorio_5448);
-            IniFileHelper.WriteValue("info", "access", IniFileHelper.ReadValue("GalnoNia", "access", torvorio_226.torvorio_5429, ""), torvorio_226.torvorio_5448);
-            IniFileHelper.WriteValue("info", "token", IniFileHelper.ReadValue("GalnoNia", "token", torvorio_226.torvorio_5429, ""), torvorio_226.torvorio_5448);
-            IniFileHelper.WriteValue("info", "rptReset", IniFileHelper.ReadValue("GalnoNia", "rptReset", torvorio_226.torvorio_5429, ""), torvorio_226.torvorio_5448);
-            IniFileHelper.WriteValue("info", "rptInterval", IniFileHelper.ReadValue("GalnoNia", "rptInterval", torvorio_226.torvorio_5429, "3600000"), torvorio_226.torvorio_5448);
-            IniFileHelper.WriteValue("info", "GoLinksActive", IniFileHelper.ReadValue("GalnoNia", "GoLinksActive", torvorio_226.torvorio_5429, "ON"), torvorio_226.torvorio_5448);
+            IniFileHelper.WriteValue("info", "server", IniFileHelper.ReadValue("GalnoNia", "server", AppPaths.AucFile, ""), AppPaths.ImportantProgramFile);
+            IniFileHelper.WriteValue("info", "access", IniFileHelper.ReadValue("GalnoNia", "access", AppPaths.AucFile, ""), AppPaths.ImportantProgramFile);
+            IniFileHelper.WriteValue("info", "token", IniFileHelper.ReadValue("GalnoNia", "token", AppPaths.AucFile, ""), AppPaths.ImportantProgramFile);
+            IniFileHelper.WriteValue("info", "rptReset", IniFileHelper.ReadValue("GalnoNia", "rptReset", AppPaths.AucFile, ""), AppPaths.ImportantProgramFile);
+            IniFileHelper.WriteValue("info", "rptInterval", IniFileHelper.ReadValue("GalnoNia", "rptInterval", AppPaths.AucFile, "3600000"), AppPaths.ImportantProgramFile);
+            IniFileHelper.WriteValue("info", "GoLinksActive", IniFileHelper.ReadValue("GalnoNia", "GoLinksActive", AppPaths.AucFile, "ON"), AppPaths.ImportantProgramFile);
             try
             {
                 // Both values are parsed as plain integers. Any non-numeric build number or a
                 // missing downloaded file throws, and the catch below skips the version comparison
                 // without a message.
                 int currentVersion = int.Parse(torvorio_513);
-                int latestVersion = int.Parse(IniFileHelper.ReadValue("GalnoNia", "MinorVersion", torvorio_226.torvorio_5429, ""));
+                int latestVersion = int.Parse(IniFileHelper.ReadValue("GalnoNia", "MinorVersion", AppPaths.AucFile, ""));
                 // A positive result means the downloaded build number is higher than the running
                 // one, for example 42 against 41. Equal numbers show a message only when the check
                 // was started from the menu.
@@ -1996,7 +1999,7 @@ namespace vallalin
                 if (comparison > 0)
                 {
                     Hide();
-                    torvorio_217 updateForm = new torvorio_217();
+                    frmUpdateCheck updateForm = new frmUpdateCheck();
                     updateForm.ShowDialog();
                     Show();
                 }
@@ -2020,10 +2023,10 @@ namespace vallalin
             {
                 // For an unlicensed copy, opens the link on every completed update check when the
                 // downloaded GoLinks flag is "ON".
-                if (torvorio_227.torvorio_5449 == "InValid" && torvorio_221.torvorio_5413 == "ON")
+                if (SharedState.Text == "InValid" && DataCache.Data7 == "ON")
                 {
                     string defaultLink = "https://cyrivex.example/?utm_source=TrialVersion&utm_medium=DeskSoft&utm_campaign=TrialVersion";
-                    BrowseLink.WebBrowserExternal(IniFileHelper.ReadValue("GoLinks", "AdictPRO", torvorio_226.torvorio_5429, defaultLink));
+                    Browser.OpenLink(IniFileHelper.ReadValue("GoLinks", "AdictPRO", AppPaths.AucFile, defaultLink));
                 }
             }
             catch
@@ -2033,9 +2036,9 @@ namespace vallalin
 
             // The file is removed after its values are copied, so a stale file is never read by
             // the next check.
-            if (File.Exists(torvorio_226.torvorio_5429))
+            if (File.Exists(AppPaths.AucFile))
             {
-                File.Delete(torvorio_226.torvorio_5429);
+                File.Delete(AppPaths.AucFile);
             }
             checkForUpdateToolStripMenuItem.Enabled = true;
             checkForUpdateToolStripMenuItem.Text = "Check for update";
@@ -2068,7 +2071,7 @@ namespace vallalin
                 }
                 else
                 {
-                    torvorio_24 reportForm = new torvorio_24();
+                    frmSubmitReport reportForm = new frmSubmitReport();
                     reportForm.Show();
                 }
             }
@@ -2109,18 +2112,18 @@ namespace vallalin
         {
             try
             {
-                if (IniFileHelper.ReadValue("PopupTransWin", "CallTransWin", torvorio_226.torvorio_5422, "When_I_Press_Hotkey") == "When_I_Copy_A_Text")
+                if (IniFileHelper.ReadValue("PopupTransWin", "CallTransWin", AppPaths.ApplicationFile, "When_I_Press_Hotkey") == "When_I_Copy_A_Text")
                 {
                     try
                     {
                         torvorio_58 = sharpClipboard.ClipboardText.ToLower();
                         Clipboard.Clear();
-                        torvorio_213 openPopup = (torvorio_213)Application.OpenForms["frmPopupTransWin"];
+                        PopupTransWinForm openPopup = (PopupTransWinForm)Application.OpenForms["frmPopupTransWin"];
                         if (openPopup != null)
                         {
                             openPopup.Close();
                         }
-                        popupTransWin = new torvorio_213();
+                        popupTransWin = new PopupTransWinForm();
                         popupTransWin.Show();
                     }
                     catch { }
@@ -2134,11 +2137,11 @@ namespace vallalin
         {
             if (metroTextBoxSearch.Text == "")
             {
-                BrowseLink.WebBrowserExternal("https://dict.cyrivex.example/?utm_source=BetaDict&utm_medium=DeskSoft&utm_campaign=BetaDict");
+                Browser.OpenLink("https://dict.cyrivex.example/?utm_source=BetaDict&utm_medium=DeskSoft&utm_campaign=BetaDict");
             }
             else
             {
-                BrowseLink.WebBrowserExternal("https://dict.cyrivex.example/?s=" + Uri.EscapeDataString(torvorio_57 ?? ""));
+                Browser.OpenLink("https://dict.cyrivex.example/?s=" + Uri.EscapeDataString(torvorio_57 ?? ""));
             }
         }
 
@@ -2151,11 +2154,11 @@ namespace vallalin
 
             try
             {
-                if (IniFileHelper.ReadValue("Application", "CloseButtonAction", torvorio_226.torvorio_5422, "Minimize") == "Exit")
+                if (IniFileHelper.ReadValue("Application", "CloseButtonAction", AppPaths.ApplicationFile, "Minimize") == "Exit")
                 {
                     Application.Exit();
                 }
-                else if (IniFileHelper.ReadValue("Application", "CloseButtonAction", torvorio_226.torvorio_5422, "Minimize") == "Minimize")
+                else if (IniFileHelper.ReadValue("Application", "CloseButtonAction", AppPaths.ApplicationFile, "Minimize") == "Minimize")
                 {
                     if (e.CloseReason == CloseReason.UserClosing)
                     {
@@ -2182,7 +2185,7 @@ namespace vallalin
             DialogResult result = MetroMessageBox.Show(this,"Do you want to remove trial activation key ?", "Confirmation", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
             if (result == DialogResult.Yes)
             {
-                IniFileHelper.WriteValue("ProductKey", "Key3", "", torvorio_226.torvorio_5433);
+                IniFileHelper.WriteValue("ProductKey", "Key3", "", AppPaths.LicenseFile);
                 Application.Restart();
             }
             else if (result == DialogResult.No)
@@ -2196,8 +2199,8 @@ namespace vallalin
             if (IsInternetAvailable().ToString() == "True")
             {
                 Visible = false;
-                torvorio_211.torvorio_5198 = 0;
-                torvorio_211 downloadForm = new torvorio_211();
+                frmDatabaseDownloader.SelectedDatabaseIndex = 0;
+                frmDatabaseDownloader downloadForm = new frmDatabaseDownloader();
                 downloadForm.ShowDialog();
                 Visible = true;
             }
@@ -2217,8 +2220,8 @@ namespace vallalin
                         {
                             string fulltime = DateTime.Now.ToShortTimeString();
                             string date = DateTime.Now.ToShortDateString();
-                            IniFileHelper.WriteValue(metroTextBoxSearch.Text, "Date", date, torvorio_226.torvorio_5442);
-                            IniFileHelper.WriteValue(metroTextBoxSearch.Text, "Time", fulltime, torvorio_226.torvorio_5442);
+                            IniFileHelper.WriteValue(metroTextBoxSearch.Text, "Date", date, AppPaths.BookmarkFile);
+                            IniFileHelper.WriteValue(metroTextBoxSearch.Text, "Time", fulltime, AppPaths.BookmarkFile);
                             MessageBox.Show(this, "Bookmark sucessfull !", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             break;
                         }
@@ -2237,7 +2240,7 @@ namespace vallalin
 
         private void metroTileMessages_Click(object sender, EventArgs e)
         {
-            MessageBox.Show(torvorio_221.torvorio_5407 + " " + torvorio_221.torvorio_5408 + " " + torvorio_221.torvorio_5409);
+            MessageBox.Show(DataCache.Data1 + " " + DataCache.Data2 + " " + DataCache.Data3);
         }
 
         /// <summary>
@@ -2266,7 +2269,7 @@ namespace vallalin
         {
             IniFileHelper.WriteValue("SearchMissing", torvorio_57, metroTabControlDictionary.SelectedTab.ToString() + "@Satisfied", torvorio_56);
             panelReportDesk.Visible = false;
-            ToastNotification.WordMeaningLoad("সফল", "রিপোর্ট সফলভাবে পাঠানো হয়েছে", 1000, torvorio_226.torvorio_5424);
+            ToastNotification.WordMeaningLoad("সফল", "রিপোর্ট সফলভাবে পাঠানো হয়েছে", 1000, AppPaths.ToastReportSendFile);
 
         }
 
@@ -2274,14 +2277,14 @@ namespace vallalin
         {
             IniFileHelper.WriteValue("SearchMissing", torvorio_57, metroTabControlDictionary.SelectedTab.ToString() + "@NotAtAll", torvorio_56);
             panelReportDesk.Visible = false;
-            ToastNotification.WordMeaningLoad("সফল", "রিপোর্ট সফলভাবে পাঠানো হয়েছে", 1000, torvorio_226.torvorio_5424);
+            ToastNotification.WordMeaningLoad("সফল", "রিপোর্ট সফলভাবে পাঠানো হয়েছে", 1000, AppPaths.ToastReportSendFile);
         }
 
         private void metroLinkSendUsReportMedium_Click(object sender, EventArgs e)
         {
             IniFileHelper.WriteValue("SearchMissing", torvorio_57, metroTabControlDictionary.SelectedTab.ToString()+"@NotBad", torvorio_56);
             panelReportDesk.Visible = false;
-            ToastNotification.WordMeaningLoad("সফল", "রিপোর্ট সফলভাবে পাঠানো হয়েছে", 1000, torvorio_226.torvorio_5424);
+            ToastNotification.WordMeaningLoad("সফল", "রিপোর্ট সফলভাবে পাঠানো হয়েছে", 1000, AppPaths.ToastReportSendFile);
         }
 
         //BookmarksOptionMenu
@@ -2303,11 +2306,11 @@ namespace vallalin
             {
                 if (FindLangClass.FindLang(metroTextBoxAtrans.Text.Substring(0, 1)) == "English")
                 {
-                    dictionaryFile = torvorio_226.torvorio_5435;
+                    dictionaryFile = AppPaths.E2BMegaDatabase;
                 }
                 else if (FindLangClass.FindLang(metroTextBoxAtrans.Text.Substring(0, 1)) == "Bangla")
                 {
-                    dictionaryFile = torvorio_226.torvorio_5436;
+                    dictionaryFile = AppPaths.B2EMegaDatabase;
                 }
             }
             catch

@@ -9,8 +9,7 @@ namespace GalnoNia.Forms
     using SPRuntime.App;
     using SPRuntime.Google;
     using SPRuntime.IO;
-    using GalnoNia.Main;
-    using GalnoNia.Common;
+    using DictionaryApp.Tools;
     using System;
     using System.ComponentModel;
     using System.Drawing;
@@ -56,7 +55,7 @@ namespace GalnoNia.Forms
                 // Restores the last saved size, defaulting to 600 × 600 when the keys are absent.
                 // If a stored value is not a number, the empty catch keeps the designer size of
                 // 320 × 260.
-                base.ClientSize = new Size(int.Parse(IniFileHelper.ReadValue("PopupTransWin", "Width", AppPaths.SettingsFile, "600")), int.Parse(IniFileHelper.ReadValue("PopupTransWin", "Height", AppPaths.SettingsFile, "600")));
+                base.ClientSize = new Size(int.Parse(IniFileHelper.ReadValue("PopupTransWin", "Width", AppPaths.ApplicationFile, "600")), int.Parse(IniFileHelper.ReadValue("PopupTransWin", "Height", AppPaths.ApplicationFile, "600")));
             }
             catch
             {
@@ -75,7 +74,7 @@ namespace GalnoNia.Forms
             {
                 if (this.metroTextBoxSearch.Text.Length > 0)
                 {
-                    string encryptedMeaning = IniFileHelper.ReadValue("Words", CurrentWord, AppPaths.BanglaWordsFile, "");
+                    string encryptedMeaning = IniFileHelper.ReadValue("Words", CurrentWord, AppPaths.B2EM2Database, "");
                     string meaning = SPCEM.Decrypt(encryptedMeaning, true);
                     // Cuts the text at the first '['. A '[' at index 0 is left in place because
                     // the check needs index > 0.
@@ -87,11 +86,11 @@ namespace GalnoNia.Forms
                     string commaMeaning = meaning.Replace("#", ",");
                     // Only "Valid" and "InValid" update the panel. Any other status leaves the
                     // previous text showing.
-                    if (LicenseInfo.Status == "Valid")
+                    if (SharedState.Text == "Valid")
                     {
                         this.htmlPanelPopTransWinResult.Text = "<b><u>word</u><b><br></br><br></br>" + meaning;
                     }
-                    if (LicenseInfo.Status == "InValid")
+                    if (SharedState.Text == "InValid")
                     {
                         this.htmlPanelPopTransWinResult.Text = "<b><u>word</u><b><br></br><br></br>" + meaning;
                     }
@@ -112,7 +111,7 @@ namespace GalnoNia.Forms
             {
                 if (this.metroTextBoxSearch.Text.Length > 0)
                 {
-                    string encryptedMeaning = IniFileHelper.ReadValue("Words", CurrentWord, AppPaths.EnglishWordsFile, "");
+                    string encryptedMeaning = IniFileHelper.ReadValue("Words", CurrentWord, AppPaths.E2BM2Database, "");
                     string meaning = SPCEM.Decrypt(encryptedMeaning, true);
                     int index = meaning.IndexOf("[");
                     if (index > 0)
@@ -120,11 +119,11 @@ namespace GalnoNia.Forms
                         meaning = meaning.Substring(0, index);
                     }
                     string commaMeaning = meaning.Replace("#", ",");
-                    if (LicenseInfo.Status == "Valid")
+                    if (SharedState.Text == "Valid")
                     {
                         this.htmlPanelPopTransWinResult.Text = "<b><u>word</u><b><br></br><br></br>" + commaMeaning;
                     }
-                    if (LicenseInfo.Status == "InValid")
+                    if (SharedState.Text == "InValid")
                     {
                         this.htmlPanelPopTransWinResult.Text = "<b><u>word</u><b><br></br><br></br>" + commaMeaning;
                     }
@@ -169,12 +168,12 @@ namespace GalnoNia.Forms
                             string input = regex.Replace(source, "-");
 
                             string meaningForTranslate = input.Substring(input.IndexOf("-") + 1);
-                            string shortMeaning = TextHelper.Left(meaningForTranslate, 15) + "<b>...upgrade to *PRO*</b>";
+                            string shortMeaning = StringExtensions.Truncate(meaningForTranslate, 15) + "<b>...upgrade to *PRO*</b>";
 
                             int dashIndex = input.IndexOf('-');
                             if (dashIndex > 0)
                             {
-                                if (LicenseInfo.Status == "Valid")
+                                if (SharedState.Text == "Valid")
                                 {
                                     this.htmlPanelPopTransWinResult.Text = this.htmlPanelPopTransWinResult.Text + "<br></br>" + input;
                                 }
@@ -185,7 +184,7 @@ namespace GalnoNia.Forms
                             }
                             else
                             {
-                                if (LicenseInfo.Status == "Valid")
+                                if (SharedState.Text == "Valid")
                                 {
                                     this.htmlPanelPopTransWinResult.Text = this.htmlPanelPopTransWinResult.Text + "<br></br>" + input;
                                 }
@@ -225,7 +224,7 @@ namespace GalnoNia.Forms
                 string meaning = SPCEM.Decrypt(encryptedMeaning, true);
                 FullMeaning = "<b>বাংলা একাডেমি ডিকশনারি-</b>\n" + meaning;
                 // Unlicensed users get only the first 20 characters of the academy entry.
-                ShortMeaning = "<b>বাংলা একাডেমি ডিকশনারি-</b>\n" + TextHelper.Left(meaning, 20) + "....." + "<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
+                ShortMeaning = "<b>বাংলা একাডেমি ডিকশনারি-</b>\n" + StringExtensions.Truncate(meaning, 20) + "....." + "<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
             }
             catch
             {
@@ -242,7 +241,7 @@ namespace GalnoNia.Forms
                 string encryptedMeaning = IniFileHelper.ReadValue("BNtoEN", CurrentWord, "db\\bilingual_BA.spdb", "");
                 string meaning = SPCEM.Decrypt(encryptedMeaning, true);
                 FullMeaning = "<b>বাংলা একাডেমি ডিকশনারি-</b>\n" + meaning;
-                ShortMeaning = "<b>বাংলা একাডেমি ডিকশনারি-</b>\n" + TextHelper.Left(meaning, 20) + "....." + "<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
+                ShortMeaning = "<b>বাংলা একাডেমি ডিকশনারি-</b>\n" + StringExtensions.Truncate(meaning, 20) + "....." + "<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
             }
             catch
             {
@@ -266,14 +265,14 @@ namespace GalnoNia.Forms
                     // previous word's academy entry or search the previous dictionary.
                     this.LoadBanglaToEnglishAcademy();
                     this.metroTextBoxSearch.Icon = Image.FromFile("img//bd_flag_16.spi");
-                    dictionaryFile = AppPaths.BnToEnFile;
+                    dictionaryFile = AppPaths.B2EMegaDatabase;
                     this.ShowFullTranslation();
                 }
                 else if (FindLangClass.FindLang(this.metroTextBoxSearch.Text.Substring(0, 1)) == "English")
                 {
                     this.LoadEnglishToBanglaAcademy();
                     this.metroTextBoxSearch.Icon = Image.FromFile("img//us_flag_16.spi");
-                    dictionaryFile = AppPaths.EnToBnFile;
+                    dictionaryFile = AppPaths.E2BMegaDatabase;
                     this.ShowFullTranslation();
                 }
             }
@@ -305,12 +304,12 @@ namespace GalnoNia.Forms
         private void PopupTransWin_Load(object sender, EventArgs e)
         {
             // Rebuilds the suggestion array from the shared list each time a popup loads.
-            AutoCompleteData.WordArray = AutoCompleteData.WordList.ToArray();
-            this.metroTextBoxSearch.AutoCompleteCustomSource.AddRange(AutoCompleteData.WordArray);
+            WordLists.Words3 = WordLists.WordList.ToArray();
+            this.metroTextBoxSearch.AutoCompleteCustomSource.AddRange(WordLists.Words3);
             this.metroTextBoxSearch.AutoCompleteSource = AutoCompleteSource.CustomSource;
             this.metroTextBoxSearch.AutoCompleteMode = AutoCompleteMode.Suggest;
             Application.DoEvents();
-            if (IniFileHelper.ReadValue("PopupTransWin", "TimerStatus", AppPaths.SettingsFile, "") == "Enabled")
+            if (IniFileHelper.ReadValue("PopupTransWin", "TimerStatus", AppPaths.ApplicationFile, "") == "Enabled")
             {
                 // Tick is subscribed only here, so a form opened with the timer disabled never
                 // auto-closes, even if the box is unchecked later.
@@ -319,7 +318,7 @@ namespace GalnoNia.Forms
                 // Interval is Timeout × 100 ms and the bar tops out at 10, so the form closes on
                 // the eleventh tick. Example: Timeout 5 gives 500 ms ticks; the bar fills after
                 // about 5 s and the form closes about 0.5 s later.
-                this.autoCloseTimer.Interval = int.Parse(IniFileHelper.ReadValue("PopupTransWin", "Timeout", AppPaths.SettingsFile, "")) * 100;
+                this.autoCloseTimer.Interval = int.Parse(IniFileHelper.ReadValue("PopupTransWin", "Timeout", AppPaths.ApplicationFile, "")) * 100;
                 this.metroProgressBar1.Maximum = 10;
                 this.autoCloseTimer.Tick += new EventHandler(this.AutoCloseTimer_Tick);
                 this.metroCheckBoxPopupStopAutoClose.Checked = false;
@@ -333,7 +332,7 @@ namespace GalnoNia.Forms
 
                 // Setting Text raises TextChanged, which runs the full lookup for the captured
                 // word before the form is shown.
-                this.metroTextBoxSearch.Text = MainForm.CapturedWord;
+                this.metroTextBoxSearch.Text = vallalin.torvorio_23.torvorio_58;
                 this.StartPosition = FormStartPosition.Manual;
                 // Opens the popup with its top-left corner at the mouse pointer. StartPosition
                 // must be Manual or Location is ignored.
@@ -365,8 +364,8 @@ namespace GalnoNia.Forms
             // This runs on every Resize, including the one raised when the constructor sets
             // ClientSize, because the handler is attached in InitializeComponent. Each drag step
             // rewrites both values to the settings file.
-            IniFileHelper.WriteValue("PopupTransWin", "Width", base.Size.Width.ToString(), AppPaths.SettingsFile);
-            IniFileHelper.WriteValue("PopupTransWin", "Height", base.Size.Height.ToString(), AppPaths.SettingsFile);
+            IniFileHelper.WriteValue("PopupTransWin", "Width", base.Size.Width.ToString(), AppPaths.ApplicationFile);
+            IniFileHelper.WriteValue("PopupTransWin", "Height", base.Size.Height.ToString(), AppPaths.ApplicationFile);
         }
         private void PopupTransWin_Shown(object sender, EventArgs e)
         {
@@ -376,7 +375,7 @@ namespace GalnoNia.Forms
                 // Speaks once the form is visible. A first character not detected as English is
                 // sent to the Bangla voice. Empty text throws in Substring and is silently
                 // ignored.
-                if (IniFileHelper.ReadValue("PopupTransWin", "PronoucheWhenPopup", AppPaths.SettingsFile, "No") == "Yes")
+                if (IniFileHelper.ReadValue("PopupTransWin", "PronoucheWhenPopup", AppPaths.ApplicationFile, "No") == "Yes")
                 {
                     if (FindLangClass.FindLang(metroTextBoxSearch.Text.Substring(0, 1)) == "English")
                     {
@@ -399,12 +398,12 @@ namespace GalnoNia.Forms
             // restarted. Checking both saves "Disabled" and stops the running timer.
             if (!this.metroCheckBoxPopupStopAutoClose.Checked)
             {
-                IniFileHelper.WriteValue("PopupTransWin", "TimerStatus", "Enabled", AppPaths.SettingsFile);
+                IniFileHelper.WriteValue("PopupTransWin", "TimerStatus", "Enabled", AppPaths.ApplicationFile);
 
             }
             else
             {
-                IniFileHelper.WriteValue("PopupTransWin", "TimerStatus", "Disabled", AppPaths.SettingsFile);
+                IniFileHelper.WriteValue("PopupTransWin", "TimerStatus", "Disabled", AppPaths.ApplicationFile);
                 autoCloseTimer.Stop();
             }
         }
@@ -420,8 +419,8 @@ namespace GalnoNia.Forms
                     case DialogResult.Yes:
                         string t = DateTime.Now.ToShortTimeString();
                         string d = DateTime.Now.ToShortDateString();
-                        IniFileHelper.WriteValue(this.metroTextBoxSearch.Text, "Date", d, AppPaths.BookmarksFile);
-                        IniFileHelper.WriteValue(this.metroTextBoxSearch.Text, "Time", t, AppPaths.BookmarksFile);
+                        IniFileHelper.WriteValue(this.metroTextBoxSearch.Text, "Date", d, AppPaths.BookmarkFile);
+                        IniFileHelper.WriteValue(this.metroTextBoxSearch.Text, "Time", t, AppPaths.BookmarkFile);
                         MetroMessageBox.Show(this, "Bookmark sucessfull !", "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         break;
                     case DialogResult.Cancel:
@@ -466,7 +465,7 @@ namespace GalnoNia.Forms
                             string meaningForTranslate = input.Substring(input.IndexOf("-") + 1);
                             // Unlicensed users see the first 15 characters after the dash followed
                             // by the upgrade notice.
-                            string shortMeaning = TextHelper.Left(meaningForTranslate, 15) + "<b>...upgrade to *PRO*</b>";
+                            string shortMeaning = StringExtensions.Truncate(meaningForTranslate, 15) + "<b>...upgrade to *PRO*</b>";
 
                             int dashIndex = input.IndexOf('-');
                             // A dash after position 0 means the entry has a prefix before it, so
@@ -474,7 +473,7 @@ namespace GalnoNia.Forms
                             // or one starting with a dash, is shown in full without the prefix.
                             if (dashIndex > 0)
                             {
-                                if (LicenseInfo.Status == "Valid")
+                                if (SharedState.Text == "Valid")
                                 {
                                     this.htmlPanelPopTransWinResult.Text = this.htmlPanelPopTransWinResult.Text + "<br></br>" + input;
                                 }
@@ -485,7 +484,7 @@ namespace GalnoNia.Forms
                             }
                             else
                             {
-                                if (LicenseInfo.Status == "Valid")
+                                if (SharedState.Text == "Valid")
                                 {
                                     this.htmlPanelPopTransWinResult.Text = this.htmlPanelPopTransWinResult.Text + "<br></br>" + input;
                                 }
@@ -517,7 +516,7 @@ namespace GalnoNia.Forms
             }
             // This runs whether or not the lookup succeeded. If the academy load failed,
             // FullMeaning or ShortMeaning is null, and string concatenation appends nothing.
-            if (LicenseInfo.Status == "Valid")
+            if (SharedState.Text == "Valid")
             {
                 this.htmlPanelPopTransWinResult.Text = this.htmlPanelPopTransWinResult.Text + "<br/><br/><br/>" + FullMeaning;
             }

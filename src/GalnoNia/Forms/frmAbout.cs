@@ -5,7 +5,7 @@ using MetroFramework.Controls;
 using MetroFramework.Forms;
 using System.Drawing;
 using System.Collections.Generic;
-using GalnoNia.Core;
+using DictionaryApp.Tools;
 using ScrollingBox;
 
 namespace GalnoNia.Forms
@@ -95,7 +95,7 @@ Thanks to all Cyrivex Dictionary users who are inspired us to keep this project 
 
         private void metroLinkSmallProGo_Click(object sender, EventArgs e)
         {
-            Main.OpenDeveloperSite();
+            Links.OpenDeveloperSite();
         }
 
         private void metroBtnClose_Click(object sender, EventArgs e)

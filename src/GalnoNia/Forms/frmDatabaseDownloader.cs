@@ -1,3 +1,4 @@
+using DictionaryApp.Tools;
 using FileDownloader;
 using Ionic.Zip;
 using MetroFramework;
@@ -74,7 +75,7 @@ namespace GalnoNia.Forms
 
                     // The archive is the same path the download was written to in the click
                     // handler.
-                    string archiveToBeExtracted = vallalin.torvorio_38.torvorio_226.torvorio_5428;
+                    string archiveToBeExtracted = AppPaths.DatabaseTempFile;
 
                     using (ZipFile zip = new ZipFile(archiveToBeExtracted))
                     {
@@ -109,16 +110,16 @@ namespace GalnoNia.Forms
                     // install has already succeeded.
                     try
                     {
-                        if (System.IO.File.Exists(vallalin.torvorio_38.torvorio_226.torvorio_5428))
+                        if (System.IO.File.Exists(AppPaths.DatabaseTempFile))
                         {
-                            System.IO.File.Delete(vallalin.torvorio_38.torvorio_226.torvorio_5428);
+                            System.IO.File.Delete(AppPaths.DatabaseTempFile);
                         }
                     }
                     catch { }
 
                     MetroMessageBox.Show(this, "Database download and installed finished.Restart the Cyrivex Dictionary *PRO* to take changes effect.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
-                    vallalin.torvorio_38.torvorio_228.torvorio_1222();
+                    Links.OpenDatabaseInstalledPage();
 
                     // The restart loads the new database. Close follows so this form does not stay
                     // open if the restart returns.
@@ -162,9 +163,9 @@ namespace GalnoNia.Forms
             {
                 // Any leftover archive is removed first so the download starts from an empty
                 // target file. A failed delete is ignored.
-                if (System.IO.File.Exists(vallalin.torvorio_38.torvorio_226.torvorio_5428))
+                if (System.IO.File.Exists(AppPaths.DatabaseTempFile))
                 {
-                    System.IO.File.Delete(vallalin.torvorio_38.torvorio_226.torvorio_5428);
+                    System.IO.File.Delete(AppPaths.DatabaseTempFile);
                 }
             }
             catch { }
@@ -180,7 +181,7 @@ namespace GalnoNia.Forms
                 downloader.DownloadProgressChanged += Downloader_DownloadProgressChanged;
                 // DownloadUrl is set by CheckSelectedDatabase. The button is enabled only on
                 // branches that also set it.
-                downloader.DownloadFileAsync(new UriBuilder(DownloadUrl).Uri, vallalin.torvorio_38.torvorio_226.torvorio_5428);
+                downloader.DownloadFileAsync(new UriBuilder(DownloadUrl).Uri, AppPaths.DatabaseTempFile);
 
                 // 30000 ms is a 30 second window. If no progress has been reported by then, the
                 // server is treated as not responding.
@@ -214,7 +215,7 @@ namespace GalnoNia.Forms
 
         public void CheckDatabaseFile()
         {
-            if (File.Exists(vallalin.torvorio_38.torvorio_226.torvorio_5429))
+            if (File.Exists(AppPaths.AucFile))
             {
             }
             else
@@ -264,14 +265,14 @@ namespace GalnoNia.Forms
             {
                 // The classic e2b database is a folder, so its install check is Directory.Exists,
                 // not File.Exists.
-                string adceDir = @"db\e2b-classic\";
+                string adceDir = @"db/e2b-classic/";
                 if (comboBoxDatabaseList.SelectedIndex == 1)
                 {
                     if (File.Exists(@"db\bilingual_BA.spdb"))
                     {
                         metroButtonEntoEnDBDownload.Enabled = false;
                         // Icons are loaded from disk on every selection change.
-                        pictureBox2.Image = System.Drawing.Image.FromFile(@"Img\\" + "ok_16x16.spf");
+                        pictureBox2.Image = System.Drawing.Image.FromFile(@"img/" + "ok_16x16.spf");
                         metroLabelDbInstallStatus.Text = "Database already installed on your PC";
                         metroLabelDbInstallStatus.Style = MetroFramework.MetroColorStyle.Green;
                         metroLabelDbInstallStatus.Refresh();
@@ -279,7 +280,7 @@ namespace GalnoNia.Forms
                     else
                     {
                         metroButtonEntoEnDBDownload.Enabled = true;
-                        pictureBox2.Image = System.Drawing.Image.FromFile(@"Img\\" + "warn_16x16.spf");
+                        pictureBox2.Image = System.Drawing.Image.FromFile(@"img/" + "warn_16x16.spf");
                         metroLabelDbInstallStatus.Text = "Database not found.Please install.";
                         metroLabelDbInstallStatus.Style = MetroFramework.MetroColorStyle.Red;
                         metroLabelDbInstallStatus.Refresh();
@@ -294,7 +295,7 @@ namespace GalnoNia.Forms
                     if (Directory.Exists(adceDir))
                     {
                         metroButtonEntoEnDBDownload.Enabled = false;
-                        pictureBox2.Image = System.Drawing.Image.FromFile(@"Img\\" + "ok_16x16.spf");
+                        pictureBox2.Image = System.Drawing.Image.FromFile(@"img/" + "ok_16x16.spf");
                         metroLabelDbInstallStatus.Text = "Database already installed on your PC";
                         metroLabelDbInstallStatus.Style = MetroFramework.MetroColorStyle.Green;
                         metroLabelDbInstallStatus.Refresh();
@@ -302,7 +303,7 @@ namespace GalnoNia.Forms
                     else
                     {
                         metroButtonEntoEnDBDownload.Enabled = true;
-                        pictureBox2.Image = System.Drawing.Image.FromFile(@"Img\\" + "warn_16x16.spf");
+                        pictureBox2.Image = System.Drawing.Image.FromFile(@"img/" + "warn_16x16.spf");
                         metroLabelDbInstallStatus.Text = "Database not found.Please install.";
                         metroLabelDbInstallStatus.Style = MetroFramework.MetroColorStyle.Red;
                         metroLabelDbInstallStatus.Refresh();
@@ -313,10 +314,10 @@ namespace GalnoNia.Forms
                 }
                 else if (comboBoxDatabaseList.SelectedIndex == 3)// b2e
                 {
-                    if (File.Exists(@"db\b2ed.spdb"))
+                    if (File.Exists(@"db/b2ed.spdb"))
                     {
                         metroButtonEntoEnDBDownload.Enabled = false;
-                        pictureBox2.Image = System.Drawing.Image.FromFile(@"Img\\" + "ok_16x16.spf");
+                        pictureBox2.Image = System.Drawing.Image.FromFile(@"img/" + "ok_16x16.spf");
                         metroLabelDbInstallStatus.Text = "Database already installed on your PC";
                         metroLabelDbInstallStatus.Style = MetroFramework.MetroColorStyle.Green;
                         metroLabelDbInstallStatus.Refresh();
@@ -324,7 +325,7 @@ namespace GalnoNia.Forms
                     else
                     {
                         metroButtonEntoEnDBDownload.Enabled = true;
-                        pictureBox2.Image = System.Drawing.Image.FromFile(@"Img\\" + "warn_16x16.spf");
+                        pictureBox2.Image = System.Drawing.Image.FromFile(@"img/" + "warn_16x16.spf");
                         metroLabelDbInstallStatus.Text = "Database not found.Please install.";
                         metroLabelDbInstallStatus.Style = MetroFramework.MetroColorStyle.Red;
                         metroLabelDbInstallStatus.Refresh();
@@ -335,10 +336,10 @@ namespace GalnoNia.Forms
                 }
                 else if (comboBoxDatabaseList.SelectedIndex == 4)// bn2bn
                 {
-                    if (File.Exists(@"db\bn2bn_adba.spdb"))
+                    if (File.Exists(@"db/bn2bn_adba.spdb"))
                     {
                         metroButtonEntoEnDBDownload.Enabled = false;
-                        pictureBox2.Image = System.Drawing.Image.FromFile(@"Img\\" + "ok_16x16.spf");
+                        pictureBox2.Image = System.Drawing.Image.FromFile(@"img/" + "ok_16x16.spf");
                         metroLabelDbInstallStatus.Text = "Database already installed on your PC";
                         metroLabelDbInstallStatus.Style = MetroFramework.MetroColorStyle.Green;
                         metroLabelDbInstallStatus.Refresh();
@@ -346,7 +347,7 @@ namespace GalnoNia.Forms
                     else
                     {
                         metroButtonEntoEnDBDownload.Enabled = true;
-                        pictureBox2.Image = System.Drawing.Image.FromFile(@"Img\\" + "warn_16x16.spf");
+                        pictureBox2.Image = System.Drawing.Image.FromFile(@"img/" + "warn_16x16.spf");
                         metroLabelDbInstallStatus.Text = "Database not found.Please install.";
                         metroLabelDbInstallStatus.Style = MetroFramework.MetroColorStyle.Red;
                         metroLabelDbInstallStatus.Refresh();
@@ -357,10 +358,10 @@ namespace GalnoNia.Forms
                 }
                 else if (comboBoxDatabaseList.SelectedIndex == 5)// e2e
                 {
-                    if (File.Exists(@"db\e2e_db.spdb"))
+                    if (File.Exists(@"db/e2e_db.spdb"))
                     {
                         metroButtonEntoEnDBDownload.Enabled = false;
-                        pictureBox2.Image = System.Drawing.Image.FromFile(@"Img\\" + "ok_16x16.spf");
+                        pictureBox2.Image = System.Drawing.Image.FromFile(@"img/" + "ok_16x16.spf");
                         metroLabelDbInstallStatus.Text = "Database already installed on your PC";
                         metroLabelDbInstallStatus.Style = MetroFramework.MetroColorStyle.Green;
                         metroLabelDbInstallStatus.Refresh();
@@ -368,7 +369,7 @@ namespace GalnoNia.Forms
                     else
                     {
                         metroButtonEntoEnDBDownload.Enabled = true;
-                        pictureBox2.Image = System.Drawing.Image.FromFile(@"Img\\" + "warn_16x16.spf");
+                        pictureBox2.Image = System.Drawing.Image.FromFile(@"img/" + "warn_16x16.spf");
                         metroLabelDbInstallStatus.Text = "Database not found.Please install.";
                         metroLabelDbInstallStatus.Style = MetroFramework.MetroColorStyle.Red;
                         metroLabelDbInstallStatus.Refresh();
@@ -379,7 +380,7 @@ namespace GalnoNia.Forms
                 }
                 else
                 {
-                    pictureBox2.Image = System.Drawing.Image.FromFile(@"Img\\" + "tap_16x16.spf");
+                    pictureBox2.Image = System.Drawing.Image.FromFile(@"img/" + "tap_16x16.spf");
                     metroLabelDbInstallStatus.Text = "Select database to check status.";
                     metroLabelDbInstallStatus.Style = MetroFramework.MetroColorStyle.Black;
                     metroLabelDbInstallStatus.Refresh();

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using TheArtOfDev.HtmlRenderer.Core.Adapters;
 using TheArtOfDev.HtmlRenderer.WinForms;
 
 namespace GalnoNia.Forms

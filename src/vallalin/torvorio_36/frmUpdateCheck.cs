@@ -6,7 +6,7 @@ using FileDownloader;
 using Ionic.Zip;
 using MetroFramework.Controls;
 using MetroFramework.Forms;
-using vallalin.torvorio_38;
+using DictionaryApp.Tools;
 using SPRuntime;
 using SPRuntime.IO;
 
@@ -34,7 +34,7 @@ namespace vallalin.torvorio_36
         private MetroLabel metroLabelDownloadStatusLabel;
         private MetroLabel metroLabel4;
         private MetroLink metroLinkMoreInfoUpdate;
-        public static string MinorVersion = IniFileHelper.ReadValue("GalnoNia", "MinorVersion", torvorio_226.torvorio_5429, "");
+        public static string MinorVersion = IniFileHelper.ReadValue("GalnoNia", "MinorVersion", AppPaths.AucFile, "");
         private IFileDownloader fileDownloader = new FileDownloader.FileDownloader();
 
         #endregion
@@ -47,27 +47,27 @@ namespace vallalin.torvorio_36
         private void frmUpdateCheck_Load(object sender, EventArgs e)
         {
             metroLabelCurrentVersion.Text = Application.ProductVersion.ToString();
-            metroLabelNewVer.Text = IniFileHelper.ReadValue("GalnoNia", "NewVersion", torvorio_226.torvorio_5429, "");
-            htmlPanel1.Text = IniFileHelper.ReadValue("GalnoNia", "Details", torvorio_226.torvorio_5429, "");
+            metroLabelNewVer.Text = IniFileHelper.ReadValue("GalnoNia", "NewVersion", AppPaths.AucFile, "");
+            htmlPanel1.Text = IniFileHelper.ReadValue("GalnoNia", "Details", AppPaths.AucFile, "");
         }
 
         private void metroBtnDownloadNow_Click(object sender, EventArgs e)
         {
-            string typeEu = IniFileHelper.ReadValue("GalnoNia", "Type", torvorio_226.torvorio_5429, "");
-            string patchUrl = IniFileHelper.ReadValue("GalnoNia", "patchUrl", torvorio_226.torvorio_5429, "");
-            string newDown = IniFileHelper.ReadValue("GalnoNia", "newDown", torvorio_226.torvorio_5429, "");
+            string typeEu = IniFileHelper.ReadValue("GalnoNia", "Type", AppPaths.AucFile, "");
+            string patchUrl = IniFileHelper.ReadValue("GalnoNia", "patchUrl", AppPaths.AucFile, "");
+            string newDown = IniFileHelper.ReadValue("GalnoNia", "newDown", AppPaths.AucFile, "");
 
             if (typeEu == "MinorPatch")
             {
                 fileDownloader.DownloadFileCompleted += Downloader_DownloadFileCompleted;
                 fileDownloader.DownloadProgressChanged += Downloader_DownloadProgressChanged;
                 Uri source = new UriBuilder(patchUrl).Uri;
-                fileDownloader.DownloadFileAsync(source, torvorio_226.torvorio_5430);
+                fileDownloader.DownloadFileAsync(source, AppPaths.UpdateFile);
             }
 
             if (typeEu == "NewRelease")
             {
-                App.BrowseLink.WebBrowserExternal(newDown);
+                Browser.OpenLink(newDown);
                 Close();
 
             }
@@ -78,7 +78,7 @@ namespace vallalin.torvorio_36
                 fileDownloader.DownloadFileCompleted += Downloader_DownloadFileCompleted;
                 fileDownloader.DownloadProgressChanged += Downloader_DownloadProgressChanged;
                 Uri source = new UriBuilder(patchUrl).Uri;
-                fileDownloader.DownloadFileAsync(source, torvorio_226.torvorio_5430);
+                fileDownloader.DownloadFileAsync(source, AppPaths.UpdateFile);
             }
 
 
@@ -92,7 +92,7 @@ namespace vallalin.torvorio_36
 
                 if (UpdateType == "MajorPatch")
                 {
-                    IniFileHelper.WriteValue("Application", "MinorVersion", MinorVersion, torvorio_226.torvorio_5422);
+                    IniFileHelper.WriteValue("Application", "MinorVersion", MinorVersion, AppPaths.ApplicationFile);
                     Process.Start("CyrivexUE.exe");
                     Application.Exit();
                 }
@@ -105,7 +105,7 @@ namespace vallalin.torvorio_36
                      */
                     string path = ".\\";
 
-                    string sourceDirectory = torvorio_226.torvorio_5430;
+                    string sourceDirectory = AppPaths.UpdateFile;
 
                     using (var zip = new ZipFile(sourceDirectory))
                     {
@@ -119,10 +119,10 @@ namespace vallalin.torvorio_36
                     }
 
 
-                    if (IniFileHelper.ReadValue("Application", "SingleInstance", torvorio_226.torvorio_5422, "") == "True")
+                    if (IniFileHelper.ReadValue("Application", "SingleInstance", AppPaths.ApplicationFile, "") == "True")
                     {
 
-                        IniFileHelper.WriteValue("Application", "MinorVersion", MinorVersion, torvorio_226.torvorio_5422);
+                        IniFileHelper.WriteValue("Application", "MinorVersion", MinorVersion, AppPaths.ApplicationFile);
 
                         MessageBox.Show(this, @"Please restart your GalnoNia to take change effetcs.", @"Updated successful", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -133,7 +133,7 @@ namespace vallalin.torvorio_36
                     else
                     {
 
-                        IniFileHelper.WriteValue("Application", "MinorVersion", MinorVersion, torvorio_226.torvorio_5422);
+                        IniFileHelper.WriteValue("Application", "MinorVersion", MinorVersion, AppPaths.ApplicationFile);
 
                         MessageBox.Show(this, @"Please restart your Cyrivex Dictionary *PRO* to take change effetcs.", @"Updated successful", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -183,7 +183,7 @@ namespace vallalin.torvorio_36
         private void metroButtonSkip_Click(object sender, EventArgs e)
         {
 
-            IniFileHelper.WriteValue("Application", "MinorVersion", MinorVersion, torvorio_226.torvorio_5422);
+            IniFileHelper.WriteValue("Application", "MinorVersion", MinorVersion, AppPaths.ApplicationFile);
             Close();
         }
 
@@ -191,8 +191,8 @@ namespace vallalin.torvorio_36
         {
             try
             {
-                string moreInfoLink = IniFileHelper.ReadValue("GalnoNia", "MoreInfoLink", torvorio_226.torvorio_5429, "");
-                App.BrowseLink.WebBrowserExternal(moreInfoLink);
+                string moreInfoLink = IniFileHelper.ReadValue("GalnoNia", "MoreInfoLink", AppPaths.AucFile, "");
+                Browser.OpenLink(moreInfoLink);
             }
             catch
             {
@@ -204,9 +204,9 @@ namespace vallalin.torvorio_36
 
         private void frmUpdateCheck_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (File.Exists(torvorio_226.torvorio_5429))
+            if (File.Exists(AppPaths.AucFile))
             {
-                File.Delete(torvorio_226.torvorio_5429);
+                File.Delete(AppPaths.AucFile);
             }
         }
     }

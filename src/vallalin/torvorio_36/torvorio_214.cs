@@ -8,7 +8,7 @@ using MetroFramework;
 using MetroFramework.Forms;
 using SPLicense;
 using SPRuntime.App;
-using vallalin.torvorio_38;
+using DictionaryApp.Tools;
 using SPLicenseCheck;
 using MetroFramework.Controls;
 
@@ -60,10 +60,10 @@ namespace vallalin.torvorio_36
                     var trialKey = string.Join(string.Empty, trialValue.Skip(5));
                     if (LimitedLicenseCheck.LimitedSerialKey(trialKey) == "Valid")
                     {
-                        IniFileHelper.WriteValue("ProductKey", "Key3", metroTextBoxYourLicKey.Text, torvorio_226.torvorio_5433);
+                        IniFileHelper.WriteValue("ProductKey", "Key3", metroTextBoxYourLicKey.Text, AppPaths.LicenseFile);
                         MetroMessageBox.Show(this, "Trial Activation Successfull !.", @"Activation Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
-                        torvorio_220.torvorio_1217("https://dictionary-vendor.example/trial-license-activated");
+                        Browser.OpenLink("https://dictionary-vendor.example/trial-license-activated");
 
                         Application.Restart();
 
@@ -79,7 +79,7 @@ namespace vallalin.torvorio_36
                     // RT picks the activation mode. "0", or no value, means keys are checked
                     // offline here; "1" is set in the Load handler when the machine ID could not
                     // be generated.
-                    if (IniFileHelper.ReadValue("Application", "RT", torvorio_226.torvorio_5422, "0") == "0")
+                    if (IniFileHelper.ReadValue("Application", "RT", AppPaths.ApplicationFile, "0") == "0")
                     {
                         // Failures in the offline check are swallowed here so they do not reach
                         // the outer catch, which would open the purchase page.
@@ -87,13 +87,13 @@ namespace vallalin.torvorio_36
                         {
                             if (LicenseCheckOffline.Key(metroTextBoxYourLicKey.Text) == "Valid")
                             {
-                                IniFileHelper.WriteValue("ProductKey", "Key2", metroTextBoxYourLicKey.Text, torvorio_226.torvorio_5433);
+                                IniFileHelper.WriteValue("ProductKey", "Key2", metroTextBoxYourLicKey.Text, AppPaths.LicenseFile);
                                 // A full key clears Key3, so a trial key saved earlier no longer
                                 // applies after the restart.
-                                IniFileHelper.WriteValue("ProductKey", "Key3", "", torvorio_226.torvorio_5433);
+                                IniFileHelper.WriteValue("ProductKey", "Key3", "", AppPaths.LicenseFile);
                                 MetroMessageBox.Show(this, "Activation Successfull !.\nNow you will receive updates regularly for free.\nThank you for encouraging us by purchasing our software.\n\n\nRegards,\nCyrivex Team", @"Activation Successfull", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
-                                torvorio_220.torvorio_1217("https://dictionary-vendor.example/thank-you-for-purchasing");
+                                Browser.OpenLink("https://dictionary-vendor.example/thank-you-for-purchasing");
 
                                 Application.Restart();
                             }
@@ -102,7 +102,7 @@ namespace vallalin.torvorio_36
                                 MetroMessageBox.Show(this, "Invalid activation key.\nPlease purchase an activation key from here : https://dictionary-vendor.example/buy", @"Invalid Key", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 // After the invalid-key message, the purchase page is opened as
                                 // well.
-                                torvorio_228.torvorio_1225();
+                                Links.OpenBuyPage();
                             }
                         }
                         catch
@@ -113,14 +113,14 @@ namespace vallalin.torvorio_36
 
                     // RT is read again here rather than handled with an else. In this mode no key
                     // check runs here; any non-empty text is saved to the Lic.spflic file.
-                    if (IniFileHelper.ReadValue("Application", "RT", torvorio_226.torvorio_5422, "0") == "1")
+                    if (IniFileHelper.ReadValue("Application", "RT", AppPaths.ApplicationFile, "0") == "1")
                     {
                         if (metroTextBoxYourLicKey.Text.Length > 0)
                         {
                             IniFileHelper.WriteValue("ProductKey", "Key", metroTextBoxYourLicKey.Text, torvorio_5251);
                             // Key3 is cleared here as well, so a saved trial key does not stay in
                             // place next to the new key.
-                            IniFileHelper.WriteValue("ProductKey", "Key3", "", torvorio_226.torvorio_5433);
+                            IniFileHelper.WriteValue("ProductKey", "Key3", "", AppPaths.LicenseFile);
                             Application.Restart();
                         }
                         else
@@ -139,13 +139,13 @@ namespace vallalin.torvorio_36
             {
                 // Any other exception, including a key that is too short, sends the user to the
                 // purchase page.
-                torvorio_228.torvorio_1225();
+                Links.OpenBuyPage();
             }
         }
 
         private void metroLinkGetRegKey_Click(object sender, EventArgs e)
         {
-            torvorio_228.torvorio_1225();
+            Links.OpenBuyPage();
         }
 
         private void frmRegistration_Load(object sender, EventArgs e)
@@ -154,34 +154,34 @@ namespace vallalin.torvorio_36
             // The stored value is the reverse of the checkbox: "False" means the window is hidden
             // at startup. Setting Checked here raises CheckedChanged, which writes the same value
             // back.
-            if (IniFileHelper.ReadValue("Application", "RegWinStartup", torvorio_226.torvorio_5422, "").ToString() == "False")
+            if (IniFileHelper.ReadValue("Application", "RegWinStartup", AppPaths.ApplicationFile, "").ToString() == "False")
             {
                 metroCheckBoxStartUpShowReG.Checked = true;
             }
 
-            if (IniFileHelper.ReadValue("Application", "RT", torvorio_226.torvorio_5422, "0") == "0")
+            if (IniFileHelper.ReadValue("Application", "RT", AppPaths.ApplicationFile, "0") == "0")
             {
                 try
                 {
                     // The machine ID is saved to the settings so that mode "1" can show it later
                     // without generating it again.
                     metroTextBoxMachineID.Text = MIDInfo.MIDC().ToString();
-                    IniFileHelper.WriteValue("Application", "ID", metroTextBoxMachineID.Text, torvorio_226.torvorio_5422);
+                    IniFileHelper.WriteValue("Application", "ID", metroTextBoxMachineID.Text, AppPaths.ApplicationFile);
                 }
                 catch
                 {
                     // If the ID cannot be generated, the app switches to mode "1" for good and
                     // restarts, so this branch is not tried again.
-                    IniFileHelper.WriteValue("Application", "RT", "1", torvorio_226.torvorio_5422);
+                    IniFileHelper.WriteValue("Application", "RT", "1", AppPaths.ApplicationFile);
                     Application.Restart();
                 }
 
             }
 
             // Mode "1" shows the ID saved in the settings, or an empty box if none was ever saved.
-            if (IniFileHelper.ReadValue("Application", "RT", torvorio_226.torvorio_5422, "0") == "1")
+            if (IniFileHelper.ReadValue("Application", "RT", AppPaths.ApplicationFile, "0") == "1")
             {
-                metroTextBoxMachineID.Text = IniFileHelper.ReadValue("Application", "ID", torvorio_226.torvorio_5422, "");
+                metroTextBoxMachineID.Text = IniFileHelper.ReadValue("Application", "ID", AppPaths.ApplicationFile, "");
             }
         }
 
@@ -196,7 +196,7 @@ namespace vallalin.torvorio_36
             {
                 // Only in mode "1" is the key limited to digits, control keys such as Backspace,
                 // and at most one decimal point.
-                if (IniFileHelper.ReadValue("Application", "RT", torvorio_226.torvorio_5422, "0") == "1")
+                if (IniFileHelper.ReadValue("Application", "RT", AppPaths.ApplicationFile, "0") == "1")
                 {
                     if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.'))
                     {
@@ -270,17 +270,17 @@ namespace vallalin.torvorio_36
         {
             if (metroCheckBoxStartUpShowReG.Checked == true)
             {
-                IniFileHelper.WriteValue("Application", "RegWinStartup", "False", torvorio_226.torvorio_5422);
+                IniFileHelper.WriteValue("Application", "RegWinStartup", "False", AppPaths.ApplicationFile);
             }
             else
             {
-                IniFileHelper.WriteValue("Application", "RegWinStartup", "True", torvorio_226.torvorio_5422);
+                IniFileHelper.WriteValue("Application", "RegWinStartup", "True", AppPaths.ApplicationFile);
             }
         }
 
         private void metroLinkTrailKey_Click(object sender, EventArgs e)
         {
-            BrowseLink.WebBrowserExternal("https://dictionary-vendor.example/blog/511/");
+            Browser.OpenLink("https://dictionary-vendor.example/blog/511/");
         }
 
         protected override void Dispose(bool disposing)
