@@ -578,6 +578,8 @@ namespace vallalin
                     // reads whatever is on disk after ten seconds, and a slow download leaves the
                     // values empty.
                     torvorio_519.Interval = 10000; // in miliseconds
+                    // The handler opens the update dialog, so it runs on this form's thread.
+                    torvorio_519.SynchronizingObject = this;
                     torvorio_519.Enabled = true;
                 }
                 catch (Exception)
@@ -1969,7 +1971,7 @@ namespace vallalin
         }
 
         /// <summary>
-        /// Runs on a timer thread about ten seconds after the update download starts. The first
+        /// Runs on the form's thread about ten seconds after the update download starts. The first
         /// step stops the timer so the handler runs once per check. The last steps delete the
         /// downloaded file and re-enable the menu item, so a later manual check starts clean.
         /// </summary>
