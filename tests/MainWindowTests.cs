@@ -1,0 +1,286 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DictionaryApp.Tools;
+using SPRuntime.IO;
+using vallalin;
+using Xunit;
+
+namespace GalnoNia.Tests
+{
+    /// <summary>
+    /// Jobs of the main window: start, search, dictionary tabs, translation, bookmarks, menus,
+    /// window handling, rating, first run and the messages tile.
+    /// </summary>
+    public class MainWindowTests
+    {
+        [Fact]
+        public void StartChecksTheLicenceAndShowsRegistrationFirstThenMinimizes()
+        {
+            App.Setting("Application", "RegWinStartup", "True");
+            try
+            {
+                torvorio_23 form = new torvorio_23("-minimized");
+                var shown = App.Answering(dialog => DialogResult.Cancel, () => form.Show(), form);
+                torvorio_23.torvorio_519.Stop();
+                App.Pump(() => form.WindowState == FormWindowState.Minimized);
+                Assert.StartsWith("torvorio_214", shown.First());
+                Assert.Equal("InValid", SharedState.Text);
+                Assert.Equal(FormWindowState.Minimized, form.WindowState);
+                form.Dispose();
+            }
+            finally
+            {
+                App.Setting("Application", "RegWinStartup", "False");
+            }
+        }
+
+        [Fact]
+        public void ARefusedTrialKeyLeavesTheCopyUnlicensedWithoutTheRegistrationDialog()
+        {
+            IniFileHelper.WriteValue("ProductKey", "Key3", "ADICT12345", App.File("lic.spflic"));
+            App.Setting("Application", "RegWinStartup", "True");
+            try
+            {
+                using (MainWindow main = new MainWindow())
+                {
+                    Assert.Empty(main.Shown);
+                    Assert.Equal("InValid", SharedState.Text);
+                    Assert.False(main.Get<Control>("metroLinkTrialLicenseActivated").Visible);
+                }
+            }
+            finally
+            {
+                IniFileHelper.WriteValue("ProductKey", "Key3", "", App.File("lic.spflic"));
+                App.Setting("Application", "RegWinStartup", "False");
+            }
+        }
+
+        [Fact]
+        public void SearchShowsSuggestionsAndShortenedMeaningsFallsBackAndClears()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                ListBox suggestions = main.Get<ListBox>("listBoxSearchResults");
+                main.Type("hello");
+                Assert.Equal(new[] { "hello", "house", "book", "water", "good", "Upgrade to *PRO* to see more results" }, suggestions.Items.Cast<string>());
+                string offline = main.Html("htmlPanelOfflineResult");
+                Assert.Contains("<b><u>noun</u></b><br></br><b>*PRO*</b> - অভিবাদন<b>...upgrade to *PRO*</b><br></br>সম্ভাষণ", offline);
+                Assert.Contains("<b><u>word</u></b><br></br>হ্যালো", offline);
+                Assert.Contains("বাংলা একাডেমি-এর ডিকশনারি-</b>\nহ্যালো, অভিবাদনসূচক .....<p style='color:red'>Want to read more", offline);
+
+                main.Type("বই");
+                Assert.Equal("বই", suggestions.Items[0]);
+                Assert.Contains("n-volume".Substring(2), main.Html("htmlPanelOfflineResult"));
+
+                main.Type("river");
+                Assert.StartsWith("<b><u>word</u><b><br></br><br></br>নদী,তটিনী <br/><br/><br/>", main.Html("htmlPanelOfflineResult"));
+
+                main.Type("");
+                Assert.Empty(suggestions.Items);
+                Assert.Equal("", main.Html("htmlPanelOfflineResult"));
+
+                main.Type("wat");
+                suggestions.SelectedIndex = 0;
+                Assert.Equal("water", torvorio_23.torvorio_57);
+                Assert.Contains("পানি", main.Html("htmlPanelOfflineResult"));
+            }
+        }
+
+        [Fact]
+        public void DictionaryTabsShowTheirDatabasesOrTheDownloadPanel()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                TabControl tabs = main.Get<TabControl>("metroTabControlDictionary");
+                Func<string, int> tab = text => tabs.TabPages.Cast<TabPage>().ToList().FindIndex(tabPage => tabPage.Text == text);
+
+                main.Type("hello");
+                tabs.SelectedIndex = tab("e2b(classic)");
+                Bitmap page = (Bitmap)main.Get<PictureBox>("pictureBoxEn2BnClassic").Image;
+                Assert.Contains(Enumerable.Range(0, page.Width), x => page.GetPixel(x, 80).R < 128);
+                Assert.False(main.Get<Control>("metroBtnEnBnClassicDBDownload").Visible);
+
+                tabs.SelectedIndex = tab("en2en");
+                Assert.Equal("used as a greeting o.....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>", main.Html("htmlPanelEN2EN"));
+
+                main.Type("বই");
+                tabs.SelectedIndex = tab("bn2en");
+                Assert.StartsWith("book; e.g. আমি একটি বই পড়ি - I read a book".Substring(0, 20), main.Html("htmlPanelbn2en"));
+                tabs.SelectedIndex = tab("bn2bn");
+                Assert.StartsWith("<b>বাংলা একাডেমি-এর ডাটাবেজ হতেঃ</b>\nগ্রন্থ, পুস্তক", main.Html("htmlPanelBN2BN"));
+                Assert.Contains("অপরাজেয় ডিকশনারি", main.Html("htmlPanelBN2BN"));
+
+                foreach (string[] missing in new[] { new[] { "e2b(classic)", "db/e2b-classic", "metroBtnEnBnClassicDBDownload" }, new[] { "bn2en", "db/b2ed.spdb", "metroPanelbn2bnDBNotFound" }, new[] { "bn2bn", "db/bn2bn_adba.spdb", "metroPanelBNtoBNDBNotFound" }, new[] { "en2en", "db/e2e_db.spdb", "metroPanelEn2EnNODB" } })
+                {
+                    string path = App.File(missing[1]);
+                    Directory.Move(path, path + ".away");
+                    try
+                    {
+                        tabs.SelectedIndex = 0;
+                        tabs.SelectedIndex = tab(missing[0]);
+                        Assert.True(main.Get<Control>(missing[2]).Visible, missing[0]);
+                    }
+                    finally
+                    {
+                        Directory.Move(path + ".away", path);
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void WordByWordTranslationBracketsEachWordsMeaning()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Get<TextBox>("metroTextBoxAtrans").Text = "hello  book zzz";
+                App.Click(main.Form, "metroButtonATransDO_Click");
+                Assert.Equal(" hello[ <label>হ্যালো</label >] book[ <label>বই</label >] zzz[ <label></label >]", main.Html("htmlPanelATrans"));
+            }
+        }
+
+        [Fact]
+        public void OnlineTranslationShowsTheServicesTranslation()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Get<TextBox>("metroTextBoxgTransText").Text = "hello book";
+                App.Call(main.Form, "translateWorker_DoWork", null, null);
+                Assert.Equal("হ্যালো বই", main.Html("htmlPanelGTranslate"));
+            }
+        }
+
+        [Fact]
+        public void BookmarksAreAddedShownAndRemoved()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                ListBox bookmarks = main.Get<ListBox>("listBoxBookmarks");
+                main.Type("book");
+                App.Answering(box => DialogResult.Yes, () => App.Click(main.Form, "metroLinkBookmarkThis_Click"));
+                Assert.Equal(new[] { "book" }, bookmarks.Items.Cast<string>());
+
+                main.Type("");
+                bookmarks.SelectedIndex = 0;
+                Assert.Contains("বই", main.Html("htmlPanelOfflineResult"));
+
+                var shown = App.Answering(box => DialogResult.Yes, () => App.Click(main.Form, "metroLinkBookmarkRemoved_Click"));
+                Assert.Contains(shown, text => text.Contains("Bookmark removed sucessfull !"));
+                Assert.DoesNotContain(shown, text => text.Contains("load failed"));
+                Assert.Empty(bookmarks.Items);
+            }
+        }
+
+        [Fact]
+        public void SearchContextMenuActsOnTheFocusedBox()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Type("water");
+                main.Form.Activate();
+                main.Get<Control>("metroTextBoxSearch").Focus();
+                App.Pump(() => Form.ActiveForm == main.Form);
+
+                App.Click(main.Form, "googleSearchToolStripMenuItem_Click");
+                App.Pump(() => App.StubCalls().Contains("q=water"));
+                Assert.Contains("chrome.exe https://www.google.com/search?site=&source=talvovio&q=water", App.StubCalls());
+
+                App.Answering(box => DialogResult.Yes, () => App.Click(main.Form, "bookmarkThisToolStripMenuItem_Click"));
+                Assert.Contains("water", main.Get<ListBox>("listBoxBookmarks").Items.Cast<string>());
+                IniFileHelper.DeleteSection("water", AppPaths.BookmarkFile);
+
+                File.Delete(App.File("temp/speech.wav"));
+                App.Click(main.Form, "pronounciationToolStripMenuItem_Click");
+                App.Pump(() => File.Exists(App.File("temp/speech.wav")));
+                Assert.True(File.Exists(App.File("temp/speech.wav")));
+            }
+        }
+
+        [Fact]
+        public void CloseButtonMinimizesToTheTrayAndTheShowHideHotkeyMinimizes()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                FormClosingEventArgs closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                App.Call(main.Form, "frmMain_FormClosing", null, closing);
+                App.Pump(() => !main.Form.Visible);
+                Assert.True(closing.Cancel);
+                Assert.Equal(FormWindowState.Minimized, main.Form.WindowState);
+                NotifyIcon tray = main.Get<NotifyIcon>("notifyIconSysTray");
+                Assert.True(tray.Visible);
+                Assert.False(main.Form.Visible);
+                Assert.Equal(2, tray.ContextMenuStrip.Items.Count);
+            }
+            using (MainWindow main = new MainWindow())
+            {
+                App.Call(main.Form, "hotKeyDictionaryMain_HotKeyPressed", null, new SPKBHook.HotKeyEventArgs("Control + Alt + D"));
+                App.Pump(() => main.Form.WindowState == FormWindowState.Minimized);
+                Assert.Equal(FormWindowState.Minimized, main.Form.WindowState);
+            }
+        }
+
+        [Fact]
+        public void RatingAMeaningRecordsItInTheUsageFile()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Type("good");
+                Assert.True(main.Get<Control>("panelReportDesk").Visible);
+                var shown = App.Answering(toast => DialogResult.None, () =>
+                {
+                    App.Click(main.Form, "metroLinkSendUsReportMedium_Click");
+                    App.Pump(() => false, 300);
+                });
+                string usageFile = App.Field<string>(main.Form, "torvorio_56");
+                Assert.EndsWith("@NotBad", IniFileHelper.ReadValue("SearchMissing", "good", usageFile, ""));
+                Assert.Contains(shown, text => text.Contains("রিপোর্ট সফলভাবে পাঠানো হয়েছে"));
+                main.Type("good");
+                Assert.False(main.Get<Control>("panelReportDesk").Visible);
+            }
+        }
+
+        [Fact]
+        public void LinksAndMenusOpenTheirPages()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                main.Type("book");
+                App.Click(main.Form, "metroLinkDictCyrivex_Click");
+                App.Click(main.Form, "likeOurFacebookPageToolStripMenuItem_Click");
+                App.Click(main.Form, "openHelpFileToolStripMenuItem_Click");
+                App.Pump(() => App.StubCalls().Contains("Help.chm"));
+                string calls = App.StubCalls();
+                Assert.Contains("chrome.exe https://dict.cyrivex.example/?s=book", calls);
+                Assert.Contains("chrome.exe https://facebook.com/VendorPage/", calls);
+                Assert.Contains("Help.chm opened", calls);
+            }
+        }
+
+        [Fact]
+        public void FirstRunCreatesTheStartupShortcutOnce()
+        {
+            string shortcut = Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\GalnoNia.exe.lnk";
+            App.Setting("Application", "FirstTimeRun", "0");
+            using (MainWindow main = new MainWindow())
+            {
+                Assert.True(File.Exists(shortcut));
+                Assert.Equal("1", IniFileHelper.ReadValue("Application", "FirstTimeRun", AppPaths.ApplicationFile, ""));
+                Assert.Contains("-minimized", File.ReadAllText(shortcut));
+                File.Delete(shortcut);
+            }
+        }
+
+        [Fact]
+        public void MessagesTileShowsTheReportServerSettings()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                var shown = App.Answering(box => DialogResult.OK, () => App.Click(main.Form, "metroTileMessages_Click"));
+                Assert.Contains(shown, text => text.Contains("https://cyrivex.example/reports/ galnonia report-token"));
+            }
+        }
+    }
+}

@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using SPRuntime.IO;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GalnoNia.Tests
+{
+    /// <summary>
+    /// Runs the program's code in a fresh copy of its data folder, made the current directory
+    /// before the program's paths are fixed, and reaches its controls and handlers by name.
+    /// </summary>
+    static class App
+    {
+        public static readonly string Repo = Environment.GetEnvironmentVariable("GALNONIA_REPO");
+        /// <summary>
+        /// tests/run.sh runs the tests in a fresh copy of their output and the data folder, the
+        /// current directory from which the program's paths are fixed.
+        /// </summary>
+        public static readonly string Dir = Environment.CurrentDirectory;
+        public static readonly string StubsLog = Path.Combine(Dir, "stubs.log");
+
+        static App()
+        {
+            Environment.SetEnvironmentVariable("STUBS_LOG", StubsLog);
+            Setting("Application", "RegWinStartup", "False");
+            Setting("Application", "FirstTimeRun", "1");
+        }
+
+        public static string File(string name) => Path.Combine(Dir, name);
+
+        public static void Setting(string section, string key, string value) =>
+            IniFileHelper.WriteValue(section, key, value, File("application.spf"));
+
+        public static string StubCalls() => System.IO.File.Exists(StubsLog) ? System.IO.File.ReadAllText(StubsLog) : "";
+
+        public static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+
+        public static object Call(object owner, string name, params object[] args) =>
+            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+
+        /// <summary>
+        /// Calls a control's event handler of the form with (null, EventArgs.Empty).
+        /// </summary>
+        public static void Click(object owner, string handler) => Call(owner, handler, null, EventArgs.Empty);
+
+        public static void Pump(Func<bool> until, int milliseconds = 5000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!until() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// Answers each form that opens while the action runs (message boxes and dialogs, modal or
+        /// not) with the given function, and gives back what those forms showed.
+        /// </summary>
+        public static List<string> Answering(Func<Form, DialogResult> answer, Action action, Form owner = null)
+        {
+            List<string> shown = new List<string>();
+            HashSet<Form> known = new HashSet<Form>(Application.OpenForms.Cast<Form>()) { owner };
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => known.Add(form)).ToList())
+                {
+                    shown.Add(form.GetType().Name + ": " + form.Text + " " + string.Join(" ", Texts(form)));
+                    form.DialogResult = answer(form);
+                    form.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+            }
+            return shown;
+        }
+
+        /// <summary>
+        /// The strings a form holds (its message box text among them) and its controls' texts.
+        /// </summary>
+        static IEnumerable<string> Texts(Control control)
+        {
+            for (Type type = control.GetType(); type != typeof(Form) && type != typeof(Control) && type != null; type = type.BaseType)
+            {
+                foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Where(field => field.FieldType == typeof(string)))
+                {
+                    yield return (string)field.GetValue(control);
+                }
+            }
+            foreach (Control child in control.Controls)
+            {
+                yield return child.Text;
+                foreach (string text in Texts(child))
+                {
+                    yield return text;
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// The main window, shown as the program starts it (its registration dialog and message boxes
+    /// answered), with the startup update check's timer stopped so no update dialog comes later.
+    /// </summary>
+    sealed class MainWindow : IDisposable
+    {
+        public readonly vallalin.torvorio_23 Form = new vallalin.torvorio_23("");
+        public readonly List<string> Shown;
+
+        public MainWindow()
+        {
+            Shown = App.Answering(form => DialogResult.Cancel, () => Form.Show(), Form);
+            vallalin.torvorio_23.torvorio_519.Stop();
+        }
+
+        public T Get<T>(string name) => App.Field<T>(Form, name);
+
+        public string Html(string panel) => Get<TheArtOfDev.HtmlRenderer.WinForms.HtmlPanel>(panel).Text;
+
+        public void Type(string text) => Get<MetroFramework.Controls.MetroTextBox>("metroTextBoxSearch").Text = text;
+
+        public void Dispose()
+        {
+            vallalin.torvorio_23.torvorio_519.Stop();
+            Form.Dispose();
+        }
+    }
+}
