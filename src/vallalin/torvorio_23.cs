@@ -1032,7 +1032,7 @@ namespace vallalin
                 {
                     if (IniFileHelper.ReadValue("PopupTransWin", "Type", AppPaths.ApplicationFile, "Toast Notification") == "Popup Window")
                     {
-                        SendKeys.Send("^{c}");
+                        SendKeys.Send("^c");
                         // The 100 ms pause lets the target app answer the copy before the
                         // clipboard is read. A slower app leaves the previous clipboard text.
                         Thread.Sleep(100);
@@ -1084,7 +1084,7 @@ namespace vallalin
                     }
                     else if (IniFileHelper.ReadValue("PopupTransWin", "Type", AppPaths.ApplicationFile, "Toast Notification") == "Toast Notification")
                     {
-                        SendKeys.Send("^{c}");
+                        SendKeys.Send("^c");
                         Thread.Sleep(100);
                         try
                         {
