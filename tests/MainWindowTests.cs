@@ -29,7 +29,7 @@ namespace GalnoNia.Tests
                 Assert.StartsWith("torvorio_214", shown.First());
                 Assert.Equal("InValid", SharedState.Text);
                 Assert.Equal(FormWindowState.Minimized, form.WindowState);
-                form.Dispose();
+                MainWindow.Close(form);
             }
             finally
             {

@@ -68,14 +68,20 @@ namespace GalnoNia.Tests
         {
             List<string> shown = new List<string>();
             HashSet<Form> known = new HashSet<Form>(Application.OpenForms.Cast<Form>()) { owner };
+            List<Form> answered = new List<Form>();
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => known.Add(form)).ToList())
                 {
                     shown.Add(form.GetType().Name + ": " + form.Text + " " + string.Join(" ", Texts(form)));
-                    form.DialogResult = answer(form);
-                    form.Close();
+                    answered.Add(form);
+                    // Answered after this tick, so an answer that opens a modal box gets it answered too.
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        form.DialogResult = answer(form);
+                        form.Close();
+                    }));
                 }
             };
             timer.Start();
@@ -86,6 +92,11 @@ namespace GalnoNia.Tests
             finally
             {
                 timer.Stop();
+                // Dialogs closed by an answer are disposed once the action is done with them.
+                foreach (Form form in answered)
+                {
+                    form.Dispose();
+                }
             }
             return shown;
         }
@@ -136,8 +147,18 @@ namespace GalnoNia.Tests
 
         public void Dispose()
         {
+            Close(Form);
+        }
+
+        /// <summary>
+        /// Takes the tray icon down first: Mono's tray icon otherwise tries again when it is
+        /// finalized at the end of the run, after the display has closed, and aborts the runner.
+        /// </summary>
+        public static void Close(vallalin.torvorio_23 form)
+        {
             vallalin.torvorio_23.torvorio_519.Stop();
-            Form.Dispose();
+            App.Field<NotifyIcon>(form, "notifyIconSysTray").Visible = false;
+            form.Dispose();
         }
     }
 }
