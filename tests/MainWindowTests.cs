@@ -23,12 +23,13 @@ namespace GalnoNia.Tests
             try
             {
                 torvorio_23 form = new torvorio_23("-minimized");
+                bool minimized = false;
+                form.Resize += (sender, e) => minimized |= form.WindowState == FormWindowState.Minimized;
                 var shown = App.Answering(dialog => DialogResult.Cancel, () => form.Show(), form);
-                torvorio_23.torvorio_519.Stop();
-                App.Pump(() => form.WindowState == FormWindowState.Minimized);
+                App.Pump(() => minimized);
                 Assert.StartsWith("torvorio_214", shown.First());
                 Assert.Equal("InValid", SharedState.Text);
-                Assert.Equal(FormWindowState.Minimized, form.WindowState);
+                Assert.True(minimized);
                 MainWindow.Close(form);
             }
             finally

@@ -151,12 +151,15 @@ namespace GalnoNia.Tests
         }
 
         /// <summary>
-        /// Takes the tray icon down first: Mono's tray icon otherwise tries again when it is
-        /// finalized at the end of the run, after the display has closed, and aborts the runner.
+        /// Detaches the window from the shared update timer, which would otherwise call every
+        /// earlier window's handler too. Takes the tray icon down first: Mono's tray icon otherwise
+        /// tries again when it is finalized at the end of the run, after the display has closed,
+        /// and aborts the runner.
         /// </summary>
         public static void Close(vallalin.torvorio_23 form)
         {
             vallalin.torvorio_23.torvorio_519.Stop();
+            vallalin.torvorio_23.torvorio_519.Elapsed -= (System.Timers.ElapsedEventHandler)Delegate.CreateDelegate(typeof(System.Timers.ElapsedEventHandler), form, "updateTimer_Elapsed");
             App.Field<NotifyIcon>(form, "notifyIconSysTray").Visible = false;
             form.Dispose();
         }
