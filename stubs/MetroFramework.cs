@@ -194,6 +194,16 @@ namespace MetroFramework.Controls
     public class MetroTextBox : TextBox
     {
         private readonly MetroTextButton customButton = new MetroTextButton();
+
+        /// <summary>
+        /// Metro draws its text in the theme's colour: a colour the designer sets is not used.
+        /// </summary>
+        public override Color ForeColor
+        {
+            get { return base.ForeColor; }
+            set { }
+        }
+
         private PictureBox iconBox;
         private Image icon;
         private bool displayIcon;
