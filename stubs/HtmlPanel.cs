@@ -127,11 +127,3 @@ namespace TheArtOfDev.HtmlRenderer.WinForms
         }
     }
 }
-
-namespace TheArtOfDev.HtmlRenderer.Core.Adapters
-{
-    // The program names this namespace in a using directive only; nothing in it is called.
-    internal static class NamespaceMarker
-    {
-    }
-}

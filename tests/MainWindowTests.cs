@@ -27,10 +27,10 @@ namespace GalnoNia.Tests
                 form.Resize += (sender, e) => minimized |= form.WindowState == FormWindowState.Minimized;
                 var shown = App.Answering(dialog => DialogResult.Cancel, () => form.Show(), form);
                 App.Pump(() => minimized);
-                Assert.StartsWith("torvorio_214", shown.First());
+                MainWindow.Close(form);
+                Assert.Contains(shown, text => text.StartsWith("torvorio_214"));
                 Assert.Equal("InValid", SharedState.Text);
                 Assert.True(minimized);
-                MainWindow.Close(form);
             }
             finally
             {

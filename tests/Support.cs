@@ -72,7 +72,8 @@ namespace GalnoNia.Tests
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => known.Add(form)).ToList())
+                // The tray icon's balloon is Mono's own and stays with the icon.
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name != "BalloonWindow" && known.Add(form)).ToList())
                 {
                     shown.Add(form.GetType().Name + ": " + form.Text + " " + string.Join(" ", Texts(form)));
                     answered.Add(form);
