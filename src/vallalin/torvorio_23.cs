@@ -72,7 +72,7 @@ namespace vallalin
         /// Toast display time in milliseconds. A Timeout of "5" gives 5000.
         /// </summary>
         public static int torvorio_512 = int.Parse(torvorio_511) * 1000;
-        public static string torvorio_513 = IniFileHelper.ReadValue("Application", "MinorVersion", AppPaths.VersionInfoFile, "");
+        public static string torvorio_513 = IniFileHelper.ReadValue("Application", "MinorVersion", AppPaths.ApplicationFile, "");
         /// <summary>
         /// Captured once at type load. A session running past midnight keeps the start date for
         /// report reset checks.
