@@ -61,40 +61,51 @@ namespace GalnoNia.Tests
                 Assert.Equal(SPDICDB_T.SPCET.Encrypt("https://cyrivex.example/reports/", true), IniFileHelper.ReadValue("info", "server", AppPaths.ImportantProgramFile, ""));
                 // The dialog deletes the update file as it closes, so the default trial link opens.
                 Assert.Contains("chrome.exe https://cyrivex.example/?utm_source=TrialVersion", App.StubCalls());
+
+                // The next start compares against the skipped build: the menu's check finds nothing new.
+                typeof(torvorio_23).TypeInitializer.Invoke(null, null);
+                shown = App.Answering(box => DialogResult.OK, () =>
+                {
+                    App.Click(main.Form, "checkForUpdateToolStripMenuItem_Click");
+                    App.Pump(() => main.Get<ToolStripMenuItem>("checkForUpdateToolStripMenuItem").Enabled, 20000);
+                }, main.Form);
+                Assert.Contains(shown, text => text.Contains("You are already using latest version !"));
             }
+            App.Setting("Application", "MinorVersion", "41");
+            typeof(torvorio_23).TypeInitializer.Invoke(null, null);
+            torvorio_23.torvorio_516 = null;
         }
 
         [Fact]
-        public void DatabaseDownloaderInstallsAMissingDatabase()
+        public void DatabaseDownloaderSeesInstallsAndReinstallsADatabase()
         {
-            File.Move("db/b2ed.spdb", "db/b2ed.spdb.old");
-            try
+            using (MainWindow main = new MainWindow())
             {
-                using (MainWindow main = new MainWindow())
+                Func<Form, string> bilingualStatus = dialog =>
                 {
-                    string status = null;
-                    var shown = App.Answering(dialog =>
-                    {
-                        if (dialog is frmDatabaseDownloader)
-                        {
-                            status = App.Field<Label>(dialog, "metroLabelDbInstallStatus").Text;
-                            App.Click(dialog, "metroButtonEntoEnDBDownload_Click");
-                            App.Pump(() => File.Exists("db/b2ed.spdb") && App.StubCalls().Contains("database-installed"), 15000);
-                        }
-                        return DialogResult.OK;
-                    }, () => App.Click(main.Form, "metroButtonDownloadDBbn2enD_Click"), main.Form);
-                    Assert.Equal("Database not found.Please install.", status);
-                    Assert.Equal(File.ReadAllBytes("db/b2ed.spdb.old"), File.ReadAllBytes("db/b2ed.spdb"));
-                    Assert.Contains(shown, text => text.Contains("Database download and installed finished"));
-                    Assert.Contains("chrome.exe https://vendor.example/database-installed-successfully/", App.StubCalls());
+                    App.Field<ComboBox>(dialog, "comboBoxDatabaseList").SelectedIndex = 1;
+                    return App.Field<Label>(dialog, "metroLabelDbInstallStatus").Text;
+                };
+                string status = null;
+                App.Answering(dialog => { status = bilingualStatus(dialog); return DialogResult.OK; }, () => App.Click(main.Form, "metroTileDBInstallTOP_Click"), main.Form);
+                Assert.Equal("Database already installed on your PC", status);
 
-                    shown = App.Answering(dialog => DialogResult.OK, () => App.Click(main.Form, "metroButtonDownloadDBbn2enD_Click"), main.Form);
-                    Assert.Contains(shown, text => text.Contains("Database already installed on your PC"));
-                }
-            }
-            finally
-            {
-                File.Delete("db/b2ed.spdb.old");
+                File.Move("db/bilingual_BA.spdb", "db/bilingual_BA.spdb.old");
+                var shown = App.Answering(dialog =>
+                {
+                    if (dialog is frmDatabaseDownloader)
+                    {
+                        status = bilingualStatus(dialog);
+                        App.Click(dialog, "metroButtonEntoEnDBDownload_Click");
+                        App.Pump(() => File.Exists("db/bilingual_BA.spdb") && App.StubCalls().Contains("database-installed"), 15000);
+                    }
+                    return DialogResult.OK;
+                }, () => App.Click(main.Form, "metroTileDBInstallTOP_Click"), main.Form);
+                Assert.Equal("Database not found.Please install.", status);
+                Assert.Equal(File.ReadAllBytes("db/bilingual_BA.spdb.old"), File.ReadAllBytes("db/bilingual_BA.spdb"));
+                Assert.Contains(shown, text => text.Contains("Database download and installed finished"));
+                Assert.Contains("chrome.exe https://vendor.example/database-installed-successfully/", App.StubCalls());
+                File.Delete("db/bilingual_BA.spdb.old");
             }
         }
     }

@@ -268,7 +268,7 @@ namespace GalnoNia.Forms
                 string adceDir = @"db/e2b-classic/";
                 if (comboBoxDatabaseList.SelectedIndex == 1)
                 {
-                    if (File.Exists(@"db\bilingual_BA.spdb"))
+                    if (File.Exists(@"db/bilingual_BA.spdb"))
                     {
                         metroButtonEntoEnDBDownload.Enabled = false;
                         // Icons are loaded from disk on every selection change.
