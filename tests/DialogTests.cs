@@ -153,7 +153,8 @@ namespace GalnoNia.Tests
                 {
                     var boxes = App.Field<System.Collections.Generic.Dictionary<MetroComboBox, string[]>>(dialog, "settingBoxes");
                     boxes.Single(box => box.Value[2] == "Type").Key.Text = "Popup Window";
-                    boxes.Single(box => box.Value[2] == "Timeout").Key.Text = "7";
+                    boxes.Single(box => box.Value[2] == "Timeout").Key.Text = "10";
+                    boxes.Single(box => box.Value[2] == "ListboxFontSize").Key.Text = "abc";
                     App.Click(dialog, "metroButtonOK_Click");
                     return DialogResult.OK;
                 }, () => App.Click(main.Form, "metroTileSettings_Click"), main.Form);
@@ -162,9 +163,10 @@ namespace GalnoNia.Tests
             {
                 Assert.Equal("Popup Window", IniFileHelper.ReadValue("PopupTransWin", "Type", AppPaths.ApplicationFile, ""));
                 Assert.Equal("Minimize", IniFileHelper.ReadValue("Application", "CloseButtonAction", AppPaths.ApplicationFile, ""));
+                Assert.Equal("10", IniFileHelper.ReadValue("Font", "ListboxFontSize", AppPaths.ApplicationFile, ""));
                 PopupTransWinForm popup = new PopupTransWinForm();
                 popup.Show();
-                Assert.Equal(700, App.Field<Timer>(popup, "autoCloseTimer").Interval);
+                Assert.Equal(1000, App.Field<Timer>(popup, "autoCloseTimer").Interval);
                 popup.Close();
             }
             finally

@@ -71,9 +71,12 @@ namespace vallalin.torvorio_36
                 label.Location = new System.Drawing.Point(10, 14 + row * 34);
                 label.Size = new System.Drawing.Size(200, 20);
                 MetroComboBox box = new MetroComboBox();
-                box.DropDownStyle = ComboBoxStyle.DropDown;
-                box.Items.AddRange(setting.Skip(4).ToArray());
-                box.Text = IniFileHelper.ReadValue(setting[1], setting[2], AppPaths.ApplicationFile, setting[3]);
+                string value = IniFileHelper.ReadValue(setting[1], setting[2], AppPaths.ApplicationFile, setting[3]);
+                // A setting with values takes only those (and the one it holds): the program
+                // compares against them or parses them as numbers. The others are free text.
+                box.DropDownStyle = setting.Length > 4 ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
+                box.Items.AddRange(setting.Skip(4).Union(new[] { value }).ToArray());
+                box.Text = value;
                 box.Location = new System.Drawing.Point(215, 10 + row * 34);
                 box.Size = new System.Drawing.Size(200, 29);
                 settingBoxes.Add(box, setting);
