@@ -31,10 +31,22 @@ namespace GalnoNia.Tests
                 Assert.Contains(shown, text => text.StartsWith("torvorio_214"));
                 Assert.Equal("InValid", SharedState.Text);
                 Assert.True(minimized);
+
+                // RT=1: the online check asks for a key for this volume's serial and refuses the typed one.
+                App.Setting("Application", "RT", "1");
+                form = new torvorio_23("");
+                shown = App.Answering(dialog => { if (dialog is vallalin.torvorio_36.torvorio_214) App.Field<TextBox>(dialog, "metroTextBoxYourLicKey").Text = "1234567"; return DialogResult.OK; }, () => form.Show(), form);
+                MainWindow.Close(form);
+                string id = IniFileHelper.ReadValue("Application", "ID", AppPaths.ApplicationFile, "");
+                Assert.Matches("^W7S[0-9]+$", id);
+                Assert.Contains(shown, text => text.StartsWith("torvorio_214") && text.Contains(id));
+                Assert.Contains(shown, text => text.Contains("Incorrect product key."));
+                Assert.Equal("InValid", SharedState.Text);
             }
             finally
             {
                 App.Setting("Application", "RegWinStartup", "False");
+                App.Setting("Application", "RT", "0");
             }
         }
 
