@@ -90,6 +90,16 @@ namespace MetroFramework.Forms
         public MetroColorStyle Style { get; set; }
 
         public MetroThemeStyle Theme { get; set; }
+
+        /// <summary>
+        /// A Metro form draws no system frame, so its size is its client area's; the stand-in keeps
+        /// the system frame (to move and close it) around that size.
+        /// </summary>
+        public new Size Size
+        {
+            get { return ClientSize; }
+            set { ClientSize = value; }
+        }
     }
 }
 

@@ -25,6 +25,7 @@ namespace GalnoNia.Tests
             torvorio_23.torvorio_57 = "hello";
             frmSubmitReport report = new frmSubmitReport();
             report.Show();
+            Assert.True(report.ClientRectangle.Contains(App.Field<Control>(report, "metroBtnSendErrorReport").Bounds));
             string reportFile = App.Field<string>(report, "ReportFilePath");
             Assert.Equal("hello", App.Field<TextBox>(report, "metroTextBoxWordName").Text);
             App.Field<ComboBox>(report, "metroComboBox1").SelectedIndex = 0;

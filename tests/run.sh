@@ -13,7 +13,7 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/443) 2>/dev/null && [ "$(id -u)" = 0 ]; then
     sleep 1
 fi
 packages=$(dotnet nuget locals global-packages --list | sed 's/^[^/]*//')
-export MONO_IOMAP=all PATH="$PWD/stubs/bin:$PATH"
+export MONO_IOMAP=all FONTCONFIG_FILE="$PWD/stubs/fonts.conf" PATH="$PWD/stubs/bin:$PATH"
 export GALNONIA_REPO="$PWD"
 work=$(mktemp -d)
 cp -r "$packages/xunit.runner.console/2.9.3/tools/net472/." tests/bin/. data/. "$work"
