@@ -87,6 +87,20 @@ namespace GalnoNia.Tests
         }
 
         [Fact]
+        public void PopupOpensAtItsRememberedSize()
+        {
+            App.Setting("PopupTransWin", "Width", "500");
+            App.Setting("PopupTransWin", "Height", "420");
+            for (int open = 0; open < 2; open++)
+            {
+                PopupTransWinForm popup = new PopupTransWinForm();
+                popup.Show();
+                Assert.Equal(new System.Drawing.Size(500, 420), popup.ClientSize);
+                popup.Close();
+            }
+        }
+
+        [Fact]
         public void PopupClosesItselfAfterTheTimeoutUnlessStopped()
         {
             App.Setting("PopupTransWin", "Timeout", "1");
