@@ -155,7 +155,8 @@ namespace GalnoNia.Tests
                     var boxes = App.Field<System.Collections.Generic.Dictionary<MetroComboBox, string[]>>(dialog, "settingBoxes");
                     boxes.Single(box => box.Value[2] == "Type").Key.Text = "Popup Window";
                     boxes.Single(box => box.Value[2] == "Timeout").Key.Text = "10";
-                    boxes.Single(box => box.Value[2] == "ListboxFontSize").Key.Text = "abc";
+                    boxes.Single(box => box.Value[2] == "ListboxFontSize").Key.Text = "14";
+                    boxes.Single(box => box.Value[2] == "ShowResults").Key.Text = "abc";
                     App.Click(dialog, "metroButtonOK_Click");
                     return DialogResult.OK;
                 }, () => App.Click(main.Form, "metroTileSettings_Click"), main.Form);
@@ -164,16 +165,24 @@ namespace GalnoNia.Tests
             {
                 Assert.Equal("Popup Window", IniFileHelper.ReadValue("PopupTransWin", "Type", AppPaths.ApplicationFile, ""));
                 Assert.Equal("Minimize", IniFileHelper.ReadValue("Application", "CloseButtonAction", AppPaths.ApplicationFile, ""));
-                Assert.Equal("10", IniFileHelper.ReadValue("Font", "ListboxFontSize", AppPaths.ApplicationFile, ""));
+                Assert.Equal("10", IniFileHelper.ReadValue("SearchOptions", "ShowResults", AppPaths.ApplicationFile, ""));
                 PopupTransWinForm popup = new PopupTransWinForm();
                 popup.Show();
                 Assert.Equal(1000, App.Field<Timer>(popup, "autoCloseTimer").Interval);
                 popup.Close();
+                using (MainWindow main = new MainWindow())
+                {
+                    foreach (ListBox list in new[] { main.Get<ListBox>("listBoxSearchResults"), main.Get<ListBox>("listBoxBookmarks") })
+                    {
+                        Assert.True(list.ItemHeight >= list.Font.Height, list.Name);
+                    }
+                }
             }
             finally
             {
                 App.Setting("PopupTransWin", "Type", "Toast Notification");
                 App.Setting("PopupTransWin", "Timeout", "5");
+                App.Setting("Font", "ListboxFontSize", "10");
             }
         }
     }

@@ -2611,7 +2611,6 @@ namespace vallalin
             this.listBoxSearchResults.ContextMenuStrip = this.metroCMenuSearch;
             this.listBoxSearchResults.Font = new System.Drawing.Font("Nirmala UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.listBoxSearchResults.FormattingEnabled = true;
-            this.listBoxSearchResults.ItemHeight = 17;
             this.listBoxSearchResults.Location = new System.Drawing.Point(3, 4);
             this.listBoxSearchResults.Name = "listBoxSearchResults";
             this.listBoxSearchResults.Size = new System.Drawing.Size(189, 238);
@@ -2742,7 +2741,6 @@ namespace vallalin
             this.listBoxBookmarks.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.listBoxBookmarks.Font = new System.Drawing.Font("Nirmala UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.listBoxBookmarks.FormattingEnabled = true;
-            this.listBoxBookmarks.ItemHeight = 17;
             this.listBoxBookmarks.Location = new System.Drawing.Point(3, 4);
             this.listBoxBookmarks.Name = "listBoxBookmarks";
             this.listBoxBookmarks.Size = new System.Drawing.Size(186, 204);
