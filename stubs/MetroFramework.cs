@@ -357,6 +357,22 @@ namespace MetroFramework.Controls
         public MetroColorStyle Style { get; set; }
 
         public bool UseSelectable { get; set; }
+
+        private Control focused;
+
+        // Mono's tab control takes the keyboard focus whenever its tab changes, also from code; as on
+        // Windows, the control that had it gets it back.
+        protected override void OnDeselecting(TabControlCancelEventArgs e)
+        {
+            focused = FindForm()?.ActiveControl;
+            base.OnDeselecting(e);
+        }
+
+        protected override void OnSelectedIndexChanged(System.EventArgs e)
+        {
+            focused?.Focus();
+            base.OnSelectedIndexChanged(e);
+        }
     }
 
     public class MetroTabPage : TabPage

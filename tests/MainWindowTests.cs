@@ -172,7 +172,15 @@ namespace GalnoNia.Tests
             using (MainWindow main = new MainWindow())
             {
                 ListBox bookmarks = main.Get<ListBox>("listBoxBookmarks");
-                main.Type("book");
+                main.Get<TabControl>("metroTabControlOptions").SelectedIndex = 1;
+                main.Form.Activate();
+                main.Get<Control>("metroTextBoxSearch").Focus();
+                App.Pump(() => Form.ActiveForm == main.Form);
+                foreach (char key in "book")
+                {
+                    SendKeys.SendWait(key.ToString());
+                }
+                Assert.Equal("book", main.Get<TextBox>("metroTextBoxSearch").Text);
                 App.Answering(box => DialogResult.Yes, () => App.Click(main.Form, "metroLinkBookmarkThis_Click"));
                 Assert.Equal(new[] { "book" }, bookmarks.Items.Cast<string>());
 
