@@ -1,5 +1,6 @@
 // Stand-in for the Windows Script Host COM library IWshRuntimeLibrary (not available here): a
 // shortcut is saved as a small freedesktop .desktop-style text file (key=value lines) at its path.
+using System;
 using System.IO;
 using System.Text;
 
@@ -25,6 +26,12 @@ namespace IWshRuntimeLibrary
         /// </summary>
         public object CreateShortcut(string pathLink)
         {
+            // Mono names no Startup folder (""), which leaves the path in no folder: this desktop's
+            // startup folder is the XDG autostart folder.
+            if (pathLink.StartsWith("\\"))
+            {
+                pathLink = Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "autostart")).FullName + pathLink;
+            }
             return new WshShortcut(pathLink);
         }
     }

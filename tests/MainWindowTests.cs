@@ -283,7 +283,8 @@ namespace GalnoNia.Tests
         [Fact]
         public void FirstRunCreatesTheStartupShortcutOnce()
         {
-            string shortcut = Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\GalnoNia.exe.lnk";
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", App.File("config"));
+            string shortcut = App.File("config/autostart/GalnoNia.exe.lnk");
             App.Setting("Application", "FirstTimeRun", "0");
             using (MainWindow main = new MainWindow())
             {
