@@ -259,11 +259,36 @@ namespace MetroFramework.Controls
 
         public bool UseStyleColors { get; set; }
 
-        public string WaterMark { get; set; }
+        // The prompt under another name.
+        public string WaterMark
+        {
+            get { return PromptText; }
+            set { PromptText = value; }
+        }
 
-        public Color WaterMarkColor { get; set; }
+        public Color WaterMarkColor { get; set; } = SystemColors.GrayText;
 
         public Font WaterMarkFont { get; set; }
+
+        // Mono's text box paints itself without OnPaint: the prompt is drawn over each paint while the
+        // box is empty.
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            if (m.Msg == 0x000F && TextLength == 0 && !string.IsNullOrEmpty(PromptText))
+            {
+                using (Graphics graphics = CreateGraphics())
+                {
+                    TextRenderer.DrawText(graphics, PromptText, WaterMarkFont ?? Font, ClientRectangle, WaterMarkColor, TextFormatFlags.WordBreak);
+                }
+            }
+        }
+
+        protected override void OnTextChanged(System.EventArgs e)
+        {
+            Invalidate();
+            base.OnTextChanged(e);
+        }
 
         private void UpdateIcon()
         {

@@ -19,6 +19,24 @@ namespace GalnoNia.Tests
     /// </summary>
     public class DialogTests
     {
+        /// <summary>
+        /// Whether the box shows something darker than its background across its middle (its
+        /// prompt, when it is empty and has no caret).
+        /// </summary>
+        static bool ShowsText(Control box)
+        {
+            App.Pump(() => false, 300);
+            System.Drawing.Rectangle area = box.RectangleToScreen(box.ClientRectangle);
+            using (System.Drawing.Bitmap shot = new System.Drawing.Bitmap(area.Width, area.Height))
+            {
+                using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(shot))
+                {
+                    graphics.CopyFromScreen(area.Location, System.Drawing.Point.Empty, area.Size);
+                }
+                return Enumerable.Range(3, area.Width - 6).Any(x => shot.GetPixel(x, area.Height / 2).GetBrightness() < 0.7);
+            }
+        }
+
         [Fact]
         public void ReportFormRefusesAWrongSumAndWritesTheReport()
         {
@@ -71,6 +89,7 @@ namespace GalnoNia.Tests
             torvorio_214 registration = new torvorio_214();
             registration.Show();
             TextBox key = App.Field<TextBox>(registration, "metroTextBoxYourLicKey");
+            Assert.True(ShowsText(key));
             Assert.Equal(MIDInfo.MIDC(), App.Field<TextBox>(registration, "metroTextBoxMachineID").Text);
             Assert.Equal(MIDInfo.MIDC(), IniFileHelper.ReadValue("Application", "ID", AppPaths.ApplicationFile, ""));
 
