@@ -11,7 +11,22 @@ namespace vallalin
         [STAThread]
         static void Main(string[] args)
         {
-            Application.Run(new torvorio_23(args.Length > 0 ? args[0] : ""));
+            torvorio_23 form = new torvorio_23(args.Length > 0 ? args[0] : "");
+            // Mono raises Load while it creates the handle, before the form has its thread: made
+            // here first, the update check's timer calls back on this thread during Load too.
+            IntPtr handle = form.Handle;
+            // The Resize handler hides the form while Mono shows it minimized, before the window
+            // manager maps it, which then shows an empty frame: shown again once that frame is
+            // active, the form minimizes to the tray as the handler means.
+            form.Activated += (sender, e) =>
+            {
+                if (!form.Visible)
+                {
+                    form.Visible = true;
+                    form.WindowState = FormWindowState.Minimized;
+                }
+            };
+            Application.Run(form);
         }
     }
 }

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DictionaryApp.Tools;
 using SPRuntime.IO;
 using vallalin;
+using vallalin.torvorio_36;
 using Xunit;
 
 namespace GalnoNia.Tests
@@ -20,22 +21,53 @@ namespace GalnoNia.Tests
         public void StartChecksTheLicenceAndShowsRegistrationFirstThenMinimizes()
         {
             App.Setting("Application", "RegWinStartup", "True");
+            // Called before the program's handler: from another thread, where that handler would
+            // freeze the program, it stops it (the timer takes in what its handlers throw).
+            int thread = System.Threading.Thread.CurrentThread.ManagedThreadId;
+            System.Timers.ElapsedEventHandler sameThread = (sender, e) => Assert.Equal(thread, System.Threading.Thread.CurrentThread.ManagedThreadId);
+            torvorio_23.torvorio_519.Elapsed += sameThread;
             try
             {
-                torvorio_23 form = new torvorio_23("-minimized");
-                bool minimized = false;
-                form.Resize += (sender, e) => minimized |= form.WindowState == FormWindowState.Minimized;
-                var shown = App.Answering(dialog => DialogResult.Cancel, () => form.Show(), form);
-                App.Pump(() => minimized);
-                MainWindow.Close(form);
-                Assert.Contains(shown, text => text.StartsWith("torvorio_214"));
+                string[] suggestions = null;
+                var shown = App.Answering(dialog =>
+                {
+                    // Left open until the startup update check has found the new build and its
+                    // dialog has been answered.
+                    if (dialog is torvorio_214)
+                    {
+                        App.Pump(() => Application.OpenForms.OfType<frmUpdateCheck>().Any(), 15000);
+                        App.Pump(() => !Application.OpenForms.OfType<frmUpdateCheck>().Any());
+                    }
+                    return DialogResult.Cancel;
+                }, () => App.Run("", main =>
+                {
+                    App.Field<TextBox>(main, "metroTextBoxSearch").Text = "hello";
+                    suggestions = App.Field<ListBox>(main, "listBoxSearchResults").Items.Cast<string>().ToArray();
+                    App.Click(main, "ExitMenu_Click");
+                }));
+                Assert.Equal(new[] { "torvorio_214", "frmUpdateCheck" }, shown.Select(text => text.Split(':')[0]));
                 Assert.Equal("InValid", SharedState.Text);
+                Assert.Contains("hello", suggestions);
+
+                bool minimized = false, onScreen = true;
+                shown = App.Answering(dialog => DialogResult.Cancel, () => App.Run("-minimized", main =>
+                {
+                    NotifyIcon tray = App.Field<NotifyIcon>(main, "notifyIconSysTray");
+                    // Given the time to reach the window manager, the start leaves only the tray icon.
+                    App.Pump(() => false, 1000);
+                    App.Pump(() => tray.Visible && !App.OnScreen(main), 3000);
+                    minimized = main.WindowState == FormWindowState.Minimized && tray.Visible;
+                    onScreen = App.OnScreen(main);
+                    App.Click(main, "ExitMenu_Click");
+                }));
+                Assert.StartsWith("torvorio_214", shown.Single());
                 Assert.True(minimized);
+                Assert.False(onScreen);
 
                 // RT=1: the online check asks for a key for this volume's serial and refuses the typed one.
                 App.Setting("Application", "RT", "1");
-                form = new torvorio_23("");
-                shown = App.Answering(dialog => { if (dialog is vallalin.torvorio_36.torvorio_214) App.Field<TextBox>(dialog, "metroTextBoxYourLicKey").Text = "1234567"; return DialogResult.OK; }, () => form.Show(), form);
+                torvorio_23 form = new torvorio_23("");
+                shown = App.Answering(dialog => { if (dialog is torvorio_214) App.Field<TextBox>(dialog, "metroTextBoxYourLicKey").Text = "1234567"; return DialogResult.OK; }, () => form.Show(), form);
                 MainWindow.Close(form);
                 string id = IniFileHelper.ReadValue("Application", "ID", AppPaths.ApplicationFile, "");
                 Assert.Matches("^W7S[0-9]+$", id);
@@ -45,6 +77,7 @@ namespace GalnoNia.Tests
             }
             finally
             {
+                torvorio_23.torvorio_519.Elapsed -= sameThread;
                 App.Setting("Application", "RegWinStartup", "False");
                 App.Setting("Application", "RT", "0");
             }

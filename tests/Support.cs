@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using SPRuntime.IO;
 using Xunit;
@@ -72,8 +73,9 @@ namespace GalnoNia.Tests
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                // The tray icon's balloon is Mono's own and stays with the icon.
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name != "BalloonWindow" && known.Add(form)).ToList())
+                // The tray icon's balloon is Mono's own and stays with the icon; a main window
+                // that the program runs is no dialog.
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name != "BalloonWindow" && !(form is vallalin.torvorio_23) && known.Add(form)).ToList())
                 {
                     shown.Add(form.GetType().Name + ": " + form.Text + " " + string.Join(" ", Texts(form)));
                     answered.Add(form);
@@ -100,6 +102,65 @@ namespace GalnoNia.Tests
                 }
             }
             return shown;
+        }
+
+        /// <summary>
+        /// Runs the program as it starts (its entry point, with the argument) until it ends, and
+        /// calls the action with its main window once that is open. Fails when the program hasn't
+        /// ended within 30 s.
+        /// </summary>
+        public static void Run(string argument, Action<vallalin.torvorio_23> started)
+        {
+            vallalin.torvorio_23 main = null;
+            DateTime end = DateTime.Now.AddSeconds(30);
+            // Idle comes from the message loop itself, so what it throws ends the loop.
+            EventHandler idle = (sender, e) =>
+            {
+                if (DateTime.Now > end)
+                {
+                    throw new TimeoutException("The program did not end.");
+                }
+                // Started once its Load has ended, by giving the search box the focus.
+                vallalin.torvorio_23 form = Application.OpenForms.OfType<vallalin.torvorio_23>().FirstOrDefault();
+                if (main == null && form != null && form.ActiveControl != null)
+                {
+                    started(main = form);
+                }
+            };
+            Application.Idle += idle;
+            try
+            {
+                typeof(vallalin.torvorio_23).Assembly.EntryPoint.Invoke(null, new object[] { new[] { argument } });
+            }
+            finally
+            {
+                Application.Idle -= idle;
+                // Takes in a second quit that the program's exit may leave for the next loop.
+                Application.DoEvents();
+                if (main != null)
+                {
+                    MainWindow.Close(main);
+                }
+            }
+        }
+
+        [DllImport("libX11")]
+        static extern IntPtr XOpenDisplay(string name);
+
+        [DllImport("libX11")]
+        static extern int XGetWindowAttributes(IntPtr display, IntPtr window, int[] attributes);
+
+        static readonly IntPtr Display = XOpenDisplay(null);
+
+        /// <summary>
+        /// Whether the form's window is on screen: its map_state (the 24th int of
+        /// XWindowAttributes on 64 bits) is IsViewable.
+        /// </summary>
+        public static bool OnScreen(Form form)
+        {
+            int[] attributes = new int[64];
+            XGetWindowAttributes(Display, form.Handle, attributes);
+            return attributes[23] == 2;
         }
 
         /// <summary>
