@@ -49,7 +49,7 @@ namespace GalnoNia.Tests
                 Assert.Equal("InValid", SharedState.Text);
                 Assert.Contains("hello", suggestions);
 
-                bool minimized = false, onScreen = true;
+                bool minimized = false, onScreen = true, trayAfterExit = true;
                 shown = App.Answering(dialog => DialogResult.Cancel, () => App.Run("-minimized", main =>
                 {
                     NotifyIcon tray = App.Field<NotifyIcon>(main, "notifyIconSysTray");
@@ -59,10 +59,12 @@ namespace GalnoNia.Tests
                     minimized = main.WindowState == FormWindowState.Minimized && tray.Visible;
                     onScreen = App.OnScreen(main);
                     App.Click(main, "ExitMenu_Click");
+                    trayAfterExit = tray.Visible;
                 }));
                 Assert.StartsWith("torvorio_214", shown.Single());
                 Assert.True(minimized);
                 Assert.False(onScreen);
+                Assert.False(trayAfterExit);
 
                 // RT=1: the online check asks for a key for this volume's serial and refuses the typed one.
                 App.Setting("Application", "RT", "1");
@@ -254,7 +256,7 @@ namespace GalnoNia.Tests
         }
 
         [Fact]
-        public void CloseButtonMinimizesToTheTrayAndTheShowHideHotkeyMinimizes()
+        public void CloseButtonMinimizesToTheTrayOrEndsTheProgramAndTheShowHideHotkeyMinimizes()
         {
             using (MainWindow main = new MainWindow())
             {
@@ -273,6 +275,29 @@ namespace GalnoNia.Tests
                 App.Call(main.Form, "hotKeyDictionaryMain_HotKeyPressed", null, new SPKBHook.HotKeyEventArgs("Control + Alt + D"));
                 App.Pump(() => main.Form.WindowState == FormWindowState.Minimized);
                 Assert.Equal(FormWindowState.Minimized, main.Form.WindowState);
+            }
+            App.Setting("Application", "CloseButtonAction", "Exit");
+            try
+            {
+                int closings = 0;
+                App.Run("", main =>
+                {
+                    // A second Closing is Application.Exit entered again from the handler, which
+                    // then can't overflow the stack: it is detached.
+                    main.Closing += (sender, e) =>
+                    {
+                        if (++closings > 1)
+                        {
+                            main.FormClosing -= (FormClosingEventHandler)Delegate.CreateDelegate(typeof(FormClosingEventHandler), main, "frmMain_FormClosing");
+                        }
+                    };
+                    App.Call(main, "frmMain_FormClosing", null, new FormClosingEventArgs(CloseReason.UserClosing, false));
+                });
+                Assert.Equal(1, closings);
+            }
+            finally
+            {
+                App.Setting("Application", "CloseButtonAction", "Minimize");
             }
         }
 

@@ -77,6 +77,27 @@ namespace GalnoNia.Tests
         }
 
         [Fact]
+        public void AMajorPatchRunsTheUpdaterAndEndsTheProgram()
+        {
+            // Clicked from the update dialog's own loop, where the program ends.
+            Timer updateNow = new Timer { Interval = 100 };
+            updateNow.Tick += (sender, e) =>
+            {
+                foreach (frmUpdateCheck dialog in Application.OpenForms.OfType<frmUpdateCheck>().ToList())
+                {
+                    updateNow.Stop();
+                    IniFileHelper.WriteValue("GalnoNia", "Type", "MajorPatch", AppPaths.AucFile);
+                    App.Click(dialog, "metroBtnDownloadNow_Click");
+                }
+            };
+            updateNow.Start();
+            App.Run("", main => { });
+            updateNow.Stop();
+            App.Pump(() => App.StubCalls().Contains("CyrivexUE.exe ran"));
+            Assert.Contains("CyrivexUE.exe ran", App.StubCalls());
+        }
+
+        [Fact]
         public void DatabaseDownloaderSeesInstallsAndReinstallsADatabase()
         {
             using (MainWindow main = new MainWindow())

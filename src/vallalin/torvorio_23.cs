@@ -2153,6 +2153,13 @@ namespace vallalin
         /// </summary>
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Under Mono, the Exit called below raises FormClosing again without end (.NET's Exit
+            // ignores being entered again), and a tray icon still shown hangs the program's end.
+            if (e.CloseReason == CloseReason.ApplicationExitCall)
+            {
+                notifyIconSysTray.Visible = false;
+                return;
+            }
 
             try
             {
