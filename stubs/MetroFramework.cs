@@ -171,6 +171,13 @@ namespace MetroFramework.Controls
 
     public class MetroTile : Button
     {
+        // A Metro tile writes its text at the bottom left (the title bars' designer text lies
+        // under their labels there).
+        public MetroTile()
+        {
+            TextAlign = ContentAlignment.BottomLeft;
+        }
+
         public Control ActiveControl { get; set; }
 
         public bool DisplayFocusBorder { get; set; }
