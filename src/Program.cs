@@ -30,11 +30,14 @@ namespace vallalin
             };
             // The Resize handler hides the form while Mono shows it minimized, before the window
             // manager maps it, which then shows an empty frame: shown again once that frame is
-            // active, the form minimizes to the tray as the handler means.
+            // active, the form minimizes to the tray as the handler means. Only at a -minimized
+            // start: a window restored from the tray is activated too.
+            bool minimizedStart = args.Length > 0 && args[0] == "-minimized";
             form.Activated += (sender, e) =>
             {
-                if (!form.Visible)
+                if (minimizedStart && !form.Visible)
                 {
+                    minimizedStart = false;
                     form.Visible = true;
                     form.WindowState = FormWindowState.Minimized;
                 }

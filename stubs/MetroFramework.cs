@@ -100,6 +100,42 @@ namespace MetroFramework.Forms
             get { return ClientSize; }
             set { ClientSize = value; }
         }
+
+        bool shown, showingOrMoving;
+
+        protected override void OnShown(System.EventArgs e)
+        {
+            shown = true;
+            base.OnShown(e);
+        }
+
+        protected override void SetVisibleCore(bool value)
+        {
+            showingOrMoving = shown;
+            base.SetVisibleCore(value);
+            showingOrMoving = false;
+        }
+
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            showingOrMoving = shown;
+            base.SetBoundsCore(x, y, width, height, specified);
+            showingOrMoving = false;
+        }
+
+        /// <summary>
+        /// Once a form has been shown, Mono resizes it when it is shown again or moved while it is
+        /// minimized, as the tray's restore does before the window manager has taken its Normal
+        /// state; .NET keeps a minimized form's size and raises no Resize, which the program's
+        /// handler would answer by hiding the form again.
+        /// </summary>
+        protected override void OnResize(System.EventArgs e)
+        {
+            if (!showingOrMoving || WindowState != FormWindowState.Minimized)
+            {
+                base.OnResize(e);
+            }
+        }
     }
 }
 

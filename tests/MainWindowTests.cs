@@ -302,6 +302,27 @@ namespace GalnoNia.Tests
         }
 
         [Fact]
+        public void DoubleClickingTheTrayIconBringsTheWindowBackEachTime()
+        {
+            bool[] restored = new bool[2];
+            App.Answering(dialog => DialogResult.Cancel, () => App.Run("", main =>
+            {
+                NotifyIcon tray = App.Field<NotifyIcon>(main, "notifyIconSysTray");
+                for (int i = 0; i < restored.Length; i++)
+                {
+                    App.Call(main, "frmMain_FormClosing", null, new FormClosingEventArgs(CloseReason.UserClosing, false));
+                    App.Pump(() => tray.Visible && !App.OnScreen(main));
+                    App.Call(main, "notifyIconSysTray_MouseDoubleClick", null, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+                    // Given the time to be activated by the window manager.
+                    App.Pump(() => false, 1000);
+                    restored[i] = main.Visible && main.WindowState == FormWindowState.Normal && App.OnScreen(main) && !tray.Visible;
+                }
+                App.Click(main, "ExitMenu_Click");
+            }));
+            Assert.Equal(new[] { true, true }, restored);
+        }
+
+        [Fact]
         public void RatingAMeaningRecordsItInTheUsageFile()
         {
             using (MainWindow main = new MainWindow())
