@@ -136,6 +136,21 @@ namespace MetroFramework.Forms
                 base.OnResize(e);
             }
         }
+
+        /// <summary>
+        /// Mono keeps the forms that a form owns (its message boxes) as controls, and adding or
+        /// removing one lays the owner out. A closed dialog or message box that was never disposed
+        /// is removed by the garbage collector's finalizer, and the owner's controls, laid out on
+        /// that thread, end the program in X11. An owned form is a window of its own and takes no
+        /// part in its owner's layout.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            if (!(levent.AffectedComponent is Form) || levent.AffectedComponent == this)
+            {
+                base.OnLayout(levent);
+            }
+        }
     }
 }
 

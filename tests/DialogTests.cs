@@ -122,6 +122,46 @@ namespace GalnoNia.Tests
         }
 
         [Fact]
+        public void ARegistrationDialogLeftToTheGarbageCollectorDoesNotEndTheProgram()
+        {
+            bool running = false;
+            int mainThread = System.Threading.Thread.CurrentThread.ManagedThreadId;
+            var layoutThreads = new System.Collections.Concurrent.ConcurrentBag<int>();
+            App.Run("", main =>
+            {
+                // A key refused in a message box over the dialog, which is then closed and not
+                // disposed, as the program leaves the dialogs it shows.
+                Timer answer = new Timer { Interval = 300 };
+                answer.Tick += (sender, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().Last();
+                    if (dialog is torvorio_214 && App.Field<TextBox>(dialog, "metroTextBoxYourLicKey").Text == "")
+                    {
+                        // Laid out by the finalizer, it ends the program when that races the
+                        // program's own drawing.
+                        dialog.Layout += (form, layout) => layoutThreads.Add(System.Threading.Thread.CurrentThread.ManagedThreadId);
+                        App.Field<TextBox>(dialog, "metroTextBoxYourLicKey").Text = "ABCDE-12345";
+                        dialog.BeginInvoke((System.Action)(() => App.Click(dialog, "metroButtonRegisterCopy_Click")));
+                    }
+                    else if (dialog != main)
+                    {
+                        dialog.Close();
+                    }
+                };
+                answer.Start();
+                App.Click(main, "enterYourActivationKeyToolStripMenuItem_Click");
+                answer.Stop();
+                System.GC.Collect();
+                System.GC.WaitForPendingFinalizers();
+                App.Pump(() => false, 500);
+                running = main.Visible;
+                App.Click(main, "ExitMenu_Click");
+            });
+            Assert.True(running);
+            Assert.All(layoutThreads, thread => Assert.Equal(mainThread, thread));
+        }
+
+        [Fact]
         public void KeyRecoveryAndMobileBankingAnswerNotFound()
         {
             torvorio_214 registration = new torvorio_214();
