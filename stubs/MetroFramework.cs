@@ -388,6 +388,13 @@ namespace MetroFramework.Controls
     {
         public bool DisplayStatus { get; set; }
 
+        // A Metro toggle's text is its state.
+        public override string Text
+        {
+            get { return Checked ? "On" : "Off"; }
+            set { }
+        }
+
         public bool UseSelectable { get; set; }
     }
 
