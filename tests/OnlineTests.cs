@@ -70,6 +70,22 @@ namespace GalnoNia.Tests
                     App.Pump(() => main.Get<ToolStripMenuItem>("checkForUpdateToolStripMenuItem").Enabled, 20000);
                 }, main.Form);
                 Assert.Contains(shown, text => text.Contains("You are already using latest version !"));
+
+                // A failed patch download tells it once for each try.
+                IniFileHelper.WriteValue("GalnoNia", "Type", "MinorPatch", AppPaths.AucFile);
+                IniFileHelper.WriteValue("GalnoNia", "patchUrl", "https://cyrivex.example/files/apps/missing.zip", AppPaths.AucFile);
+                frmUpdateCheck update = new frmUpdateCheck();
+                update.Show();
+                shown = App.Answering(box => DialogResult.OK, () =>
+                {
+                    for (int attempt = 0; attempt < 2; attempt++)
+                    {
+                        App.Click(update, "metroBtnDownloadNow_Click");
+                        App.Pump(() => false, 1500);
+                    }
+                }, update);
+                update.Close();
+                Assert.Equal(2, shown.Count(text => text.Contains("failed")));
             }
             App.Setting("Application", "MinorVersion", "41");
             typeof(torvorio_23).TypeInitializer.Invoke(null, null);

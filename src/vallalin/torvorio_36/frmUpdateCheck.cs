@@ -59,7 +59,12 @@ namespace vallalin.torvorio_36
 
             if (typeEu == "MinorPatch")
             {
+                // Disabled while the download runs; a failed one enables it again. Removing the
+                // handlers before adding them keeps a retry from running them twice.
+                metroBtnDownloadNow.Enabled = false;
+                fileDownloader.DownloadFileCompleted -= Downloader_DownloadFileCompleted;
                 fileDownloader.DownloadFileCompleted += Downloader_DownloadFileCompleted;
+                fileDownloader.DownloadProgressChanged -= Downloader_DownloadProgressChanged;
                 fileDownloader.DownloadProgressChanged += Downloader_DownloadProgressChanged;
                 Uri source = new UriBuilder(patchUrl).Uri;
                 fileDownloader.DownloadFileAsync(source, AppPaths.UpdateFile);
@@ -75,7 +80,10 @@ namespace vallalin.torvorio_36
             if (typeEu == "MajorPatch")
             {
                 UpdateType = "MajorPatch";
+                metroBtnDownloadNow.Enabled = false;
+                fileDownloader.DownloadFileCompleted -= Downloader_DownloadFileCompleted;
                 fileDownloader.DownloadFileCompleted += Downloader_DownloadFileCompleted;
+                fileDownloader.DownloadProgressChanged -= Downloader_DownloadProgressChanged;
                 fileDownloader.DownloadProgressChanged += Downloader_DownloadProgressChanged;
                 Uri source = new UriBuilder(patchUrl).Uri;
                 fileDownloader.DownloadFileAsync(source, AppPaths.UpdateFile);
@@ -145,6 +153,7 @@ namespace vallalin.torvorio_36
             }
             else if (eventArgs.State == CompletedState.Failed)
             {
+                metroBtnDownloadNow.Enabled = true;
                 MessageBox.Show(@"failed");
             }
         }
