@@ -128,17 +128,24 @@ namespace GalnoNia.Tests
                 Assert.Equal("Database already installed on your PC", status);
 
                 File.Move("db/bilingual_BA.spdb", "db/bilingual_BA.spdb.old");
+                System.Threading.Thread checkedOn = null;
+                System.Timers.ElapsedEventHandler checking = (sender, e) => checkedOn = System.Threading.Thread.CurrentThread;
                 var shown = App.Answering(dialog =>
                 {
                     if (dialog is frmDatabaseDownloader)
                     {
                         status = bilingualStatus(dialog);
                         App.Click(dialog, "metroButtonEntoEnDBDownload_Click");
-                        App.Pump(() => File.Exists("db/bilingual_BA.spdb") && App.StubCalls().Contains("database-installed"), 15000);
+                        // The response check comes on the dialog's thread (here after a second).
+                        frmDatabaseDownloader.ResponseTimer.Elapsed += checking;
+                        frmDatabaseDownloader.ResponseTimer.Interval = 1000;
+                        App.Pump(() => checkedOn != null && File.Exists("db/bilingual_BA.spdb") && App.StubCalls().Contains("database-installed"), 15000);
+                        frmDatabaseDownloader.ResponseTimer.Elapsed -= checking;
                     }
                     return DialogResult.OK;
                 }, () => App.Click(main.Form, "metroTileDBInstallTOP_Click"), main.Form);
                 Assert.Equal("Database not found.Please install.", status);
+                Assert.Same(System.Threading.Thread.CurrentThread, checkedOn);
                 Assert.Equal(File.ReadAllBytes("db/bilingual_BA.spdb.old"), File.ReadAllBytes("db/bilingual_BA.spdb"));
                 Assert.Contains(shown, text => text.Contains("Database download and installed finished"));
                 Assert.Contains("chrome.exe https://vendor.example/database-installed-successfully/", App.StubCalls());

@@ -172,10 +172,11 @@ namespace GalnoNia.Forms
 
             try
             {
-                // The button is disabled so a second click cannot start a parallel download into
-                // the same file.
+                // The button, and the list whose selection would enable it again, are disabled so
+                // a second click cannot start a parallel download into the same file.
                 metroButtonEntoEnDBDownload.Text = "Database downloading in progress....";
                 metroButtonEntoEnDBDownload.Enabled = false;
+                comboBoxDatabaseList.Enabled = false;
 
                 downloader.DownloadFileCompleted += Downloader_DownloadFileCompleted;
                 downloader.DownloadProgressChanged += Downloader_DownloadProgressChanged;
@@ -184,9 +185,11 @@ namespace GalnoNia.Forms
                 downloader.DownloadFileAsync(new UriBuilder(DownloadUrl).Uri, AppPaths.DatabaseTempFile);
 
                 // 30000 ms is a 30 second window. If no progress has been reported by then, the
-                // server is treated as not responding.
+                // server is treated as not responding. The handler reads and closes this form, so it
+                // runs on this form's thread.
                 ResponseTimer.Elapsed += ResponseTimer_Elapsed;
                 ResponseTimer.Interval = 30000;
+                ResponseTimer.SynchronizingObject = this;
                 ResponseTimer.Enabled = true;
             }
             catch
@@ -226,8 +229,9 @@ namespace GalnoNia.Forms
         private void frmDatabaseDownloader_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Stops any running download when the window closes. The completed handler then sees a
-            // non-success state and does nothing.
+            // non-success state and does nothing. The shared response timer lets go of this form.
             downloader.CancelDownloadAsync();
+            ResponseTimer.Elapsed -= ResponseTimer_Elapsed;
         }
 
         #endregion Database Download Page Crative Part
