@@ -195,9 +195,14 @@ namespace GalnoNia.Tests
         {
             using (MainWindow main = new MainWindow())
             {
+                // Translated on a worker, shown on the window's thread.
+                System.Threading.Thread shownOn = null;
+                main.Get<Control>("htmlPanelGTranslate").TextChanged += (sender, e) => shownOn = System.Threading.Thread.CurrentThread;
                 main.Get<TextBox>("metroTextBoxgTransText").Text = "hello book";
-                App.Call(main.Form, "translateWorker_DoWork", null, null);
+                App.Click(main.Form, "metroButtonGtransGetMeaning_Click");
+                App.Pump(() => shownOn != null);
                 Assert.Equal("হ্যালো বই", main.Html("htmlPanelGTranslate"));
+                Assert.Same(System.Threading.Thread.CurrentThread, shownOn);
             }
         }
 

@@ -1626,7 +1626,7 @@ namespace vallalin
             }
             else
             {
-                translateWorker.RunWorkerAsync();
+                translateWorker.RunWorkerAsync(metroTextBoxgTransText.Text);
             }
         }
 
@@ -1643,23 +1643,25 @@ namespace vallalin
         }
 
         /// <summary>
-        /// Runs on a worker thread but writes control text directly. Language is chosen from the
-        /// first character, and empty input throws at Substring into the outer catch.
+        /// Runs on a worker thread with the text given to RunWorkerAsync, and writes the result on
+        /// the form's thread. Language is chosen from the first character, and empty input throws
+        /// at Substring into the outer catch.
         /// </summary>
         private void translateWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             GoogleTranslateWithoutAPI.Translator translator = new GoogleTranslateWithoutAPI.Translator();
+            string text = (string)e.Argument;
             try
             {
-                if (FindLangClass.FindLang(metroTextBoxgTransText.Text.Substring(0, 1)) == "Bangla")
+                if (FindLangClass.FindLang(text.Substring(0, 1)) == "Bangla")
                 {
                     try
                     {
-                        string translation = translator.Translate(metroTextBoxgTransText.Text, "Bengali", "English");
-                        htmlPanelGTranslate.Text = translation;
+                        string translation = translator.Translate(text, "Bengali", "English");
+                        Invoke((MethodInvoker)(() => htmlPanelGTranslate.Text = translation));
                         if (translator.Error != null)
                         {
-                            htmlPanelGTranslate.Text = translator.Error.Message;
+                            Invoke((MethodInvoker)(() => htmlPanelGTranslate.Text = translator.Error.Message));
                         }
                         return;
                     }
@@ -1669,16 +1671,16 @@ namespace vallalin
                     }
                     Application.DoEvents();
                 }
-                if (FindLangClass.FindLang(metroTextBoxgTransText.Text.Substring(0, 1)) == "English")
+                if (FindLangClass.FindLang(text.Substring(0, 1)) == "English")
                 {
                     
                     try
                     {
-                        string translation = translator.Translate(metroTextBoxgTransText.Text, "English", "Bengali");
-                        htmlPanelGTranslate.Text = translation;
+                        string translation = translator.Translate(text, "English", "Bengali");
+                        Invoke((MethodInvoker)(() => htmlPanelGTranslate.Text = translation));
                         if (translator.Error != null)
                         {
-                            htmlPanelGTranslate.Text = translator.Error.Message + "<br>Why this happened ?</br>*Probably you are not connected to the internet.";
+                            Invoke((MethodInvoker)(() => htmlPanelGTranslate.Text = translator.Error.Message + "<br>Why this happened ?</br>*Probably you are not connected to the internet."));
                         }
                         return;
                     }
