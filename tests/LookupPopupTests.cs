@@ -57,9 +57,14 @@ namespace GalnoNia.Tests
                 {
                     PressHotkey(main, "house");
                     PressHotkey(main, "qqqq");
+                    // Without phrase capture, after a Bangla search, the English dictionary is still picked.
+                    App.Setting("PopupTransWin", "PhaseCapture", "False");
+                    main.Type("বই");
+                    PressHotkey(main, "house");
                     App.Pump(() => false, 300);
                 });
-                Assert.Contains(shown, text => text.Contains("<u>house</u>") && text.Contains("বাড়ি"));
+                App.Setting("PopupTransWin", "PhaseCapture", "True");
+                Assert.Equal(2, shown.Count(text => text.Contains("<u>house</u>") && text.Contains("বাড়ি")));
                 Assert.Contains(shown, text => text.Contains("Not found !") && text.Contains("Word meaning not found"));
             }
         }

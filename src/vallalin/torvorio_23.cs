@@ -1098,20 +1098,20 @@ namespace vallalin
                                 {
                                     torvorio_58 = Clipboard.GetText().ToLower();
                                 }
-                                // The toast path picks the dictionary file here. The popup path
-                                // leaves dictionaryFile unchanged.
-                                if (FindLangClass.FindLang(torvorio_58) == "Bangla")
-                                {
-                                    dictionaryFile = AppPaths.B2EMegaDatabase;
-                                }
-                                if (FindLangClass.FindLang(torvorio_58) == "English")
-                                {
-                                    dictionaryFile = AppPaths.E2BMegaDatabase;
-                                }
                             }
                             else
                             {
                                 torvorio_58 = Clipboard.GetText().ToLower();
+                            }
+                            // The toast path picks the dictionary file here, with or without
+                            // phrase capture. The popup path leaves dictionaryFile unchanged.
+                            if (FindLangClass.FindLang(torvorio_58) == "Bangla")
+                            {
+                                dictionaryFile = AppPaths.B2EMegaDatabase;
+                            }
+                            if (FindLangClass.FindLang(torvorio_58) == "English")
+                            {
+                                dictionaryFile = AppPaths.E2BMegaDatabase;
                             }
                             Clipboard.Clear();
                         }
