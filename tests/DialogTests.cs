@@ -46,9 +46,15 @@ namespace GalnoNia.Tests
             Assert.True(report.ClientRectangle.Contains(App.Field<Control>(report, "metroBtnSendErrorReport").Bounds));
             string reportFile = App.Field<string>(report, "ReportFilePath");
             Assert.Equal("hello", App.Field<TextBox>(report, "metroTextBoxWordName").Text);
-            App.Field<ComboBox>(report, "metroComboBox1").SelectedIndex = 0;
             App.Field<TextBox>(report, "metroTextBoxCorrection").Text = "greeting";
             ComboBox sum = App.Field<ComboBox>(report, "metroComboBoxResult");
+            // Without an error type nothing is written or sent, right sum or not.
+            sum.SelectedItem = frmSubmitReport.CaptchaAnswer.ToString();
+            App.Click(report, "metroBtnSendErrorReport_Click");
+            Assert.True(report.Visible);
+            Assert.Equal("", IniFileHelper.ReadValue("hello", "Correction", reportFile, ""));
+
+            App.Field<ComboBox>(report, "metroComboBox1").SelectedIndex = 0;
             sum.SelectedItem = (frmSubmitReport.CaptchaAnswer + 1).ToString();
 
             var shown = App.Answering(box => DialogResult.OK, () => App.Click(report, "metroBtnSendErrorReport_Click"), report);
@@ -64,6 +70,7 @@ namespace GalnoNia.Tests
             File.AppendAllText(reportFile, new string(' ', 150001));
             report = new frmSubmitReport();
             report.Show();
+            App.Field<ComboBox>(report, "metroComboBox1").SelectedIndex = 0;
             shown = App.Answering(box => DialogResult.OK, () => App.Click(report, "metroBtnSendErrorReport_Click"), report);
             Assert.Contains(shown, text => text.Contains("দারুন !"));
             report.Close();

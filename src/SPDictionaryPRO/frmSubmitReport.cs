@@ -141,7 +141,8 @@ namespace SPDictionaryPRO
             try
             {
                 // If no error type is picked, SelectedItem is null. The exception skips both
-                // writes, including the correction, and the empty catch hides it.
+                // writes, including the correction, and the catch opens the error types instead of
+                // sending.
                 IniFileHelper.WriteValue(metroTextBoxWordName.Text, "ErrorType",
                         metroComboBox1.SelectedItem.ToString(),
                         ReportFilePath);
@@ -151,7 +152,8 @@ namespace SPDictionaryPRO
             }
             catch
             {
-
+                metroComboBox1.DroppedDown = true;
+                return;
             }
             if (fs > 150000)
             {
