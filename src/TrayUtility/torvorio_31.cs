@@ -75,6 +75,7 @@ namespace TrayUtility
             notifyIcon.MouseClick += new MouseEventHandler(OnIconMouseClick);
 
             notifyIcon.Text = "System Tray Utility Application Demonstration Program";
+            notifyIcon.Icon = System.Drawing.SystemIcons.Application;
             notifyIcon.Visible = true;
 
             //メニュー表示
