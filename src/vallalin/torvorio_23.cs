@@ -575,8 +575,8 @@ namespace vallalin
                     torvorio_519.Elapsed -= updateTimer_Elapsed;
                     torvorio_519.Elapsed += updateTimer_Elapsed;
                     // The timer does not wait for the download to finish. The elapsed handler
-                    // reads whatever is on disk after ten seconds, and a slow download leaves the
-                    // values empty.
+                    // reads whatever is on disk after ten seconds; a slow download leaves the
+                    // stored values as they were and skips the version comparison.
                     torvorio_519.Interval = 10000; // in miliseconds
                     // The handler opens the update dialog, so it runs on this form's thread.
                     torvorio_519.SynchronizingObject = this;
@@ -1982,13 +1982,16 @@ namespace vallalin
             torvorio_519.Stop();
             // Copies report settings from the downloaded update file into the report settings
             // file. Missing keys become empty, except the interval (3600000) and the GoLinks flag
-            // ("ON"), which keep their defaults.
-            IniFileHelper.WriteValue("info", "server", IniFileHelper.ReadValue("GalnoNia", "server", AppPaths.AucFile, ""), AppPaths.ImportantProgramFile);
-            IniFileHelper.WriteValue("info", "access", IniFileHelper.ReadValue("GalnoNia", "access", AppPaths.AucFile, ""), AppPaths.ImportantProgramFile);
-            IniFileHelper.WriteValue("info", "token", IniFileHelper.ReadValue("GalnoNia", "token", AppPaths.AucFile, ""), AppPaths.ImportantProgramFile);
-            IniFileHelper.WriteValue("info", "rptReset", IniFileHelper.ReadValue("GalnoNia", "rptReset", AppPaths.AucFile, ""), AppPaths.ImportantProgramFile);
-            IniFileHelper.WriteValue("info", "rptInterval", IniFileHelper.ReadValue("GalnoNia", "rptInterval", AppPaths.AucFile, "3600000"), AppPaths.ImportantProgramFile);
-            IniFileHelper.WriteValue("info", "GoLinksActive", IniFileHelper.ReadValue("GalnoNia", "GoLinksActive", AppPaths.AucFile, "ON"), AppPaths.ImportantProgramFile);
+            // ("ON"), which keep their defaults. A download not yet on disk leaves them as they were.
+            if (File.Exists(AppPaths.AucFile))
+            {
+                IniFileHelper.WriteValue("info", "server", IniFileHelper.ReadValue("GalnoNia", "server", AppPaths.AucFile, ""), AppPaths.ImportantProgramFile);
+                IniFileHelper.WriteValue("info", "access", IniFileHelper.ReadValue("GalnoNia", "access", AppPaths.AucFile, ""), AppPaths.ImportantProgramFile);
+                IniFileHelper.WriteValue("info", "token", IniFileHelper.ReadValue("GalnoNia", "token", AppPaths.AucFile, ""), AppPaths.ImportantProgramFile);
+                IniFileHelper.WriteValue("info", "rptReset", IniFileHelper.ReadValue("GalnoNia", "rptReset", AppPaths.AucFile, ""), AppPaths.ImportantProgramFile);
+                IniFileHelper.WriteValue("info", "rptInterval", IniFileHelper.ReadValue("GalnoNia", "rptInterval", AppPaths.AucFile, "3600000"), AppPaths.ImportantProgramFile);
+                IniFileHelper.WriteValue("info", "GoLinksActive", IniFileHelper.ReadValue("GalnoNia", "GoLinksActive", AppPaths.AucFile, "ON"), AppPaths.ImportantProgramFile);
+            }
             try
             {
                 // Both values are parsed as plain integers. Any non-numeric build number or a
