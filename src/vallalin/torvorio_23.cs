@@ -77,7 +77,7 @@ namespace vallalin
         /// Captured once at type load. A session running past midnight keeps the start date for
         /// report reset checks.
         /// </summary>
-        public static string torvorio_515 = DateTime.Now.ToString("yyyy/MM/dd");
+        public static string torvorio_515 = DateTime.Now.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
         public static System.Timers.Timer torvorio_519 = new System.Timers.Timer();
         public void torvorio_19(string parameter)
         {
