@@ -1959,11 +1959,11 @@ namespace vallalin
             if(IsInternetAvailable().ToString() == "True")
             {
                 Hide();
-                metroButtonEntoEnDBDownload.Enabled = false;
+                metroButtonBN2BNDBDonwload.Enabled = false;
                 frmDatabaseDownloader.SelectedDatabaseIndex = 4;
                 frmDatabaseDownloader downloadForm = new frmDatabaseDownloader();
                 downloadForm.ShowDialog();
-                metroButtonEntoEnDBDownload.Enabled = true;
+                metroButtonBN2BNDBDonwload.Enabled = true;
                 Show();
             }
             else
