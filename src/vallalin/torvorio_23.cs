@@ -1701,7 +1701,7 @@ namespace vallalin
         {
             if (htmlPanelGTranslate.Text.Length == 0)
             {
-                Image.FromFile("img//search_16.spi");
+                htmlPanelGTranslate.BackgroundImage = Image.FromFile("img//search_16.spi");
             }
             else
             {
