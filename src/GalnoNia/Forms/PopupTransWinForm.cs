@@ -88,11 +88,11 @@ namespace GalnoNia.Forms
                     // previous text showing.
                     if (SharedState.Text == "Valid")
                     {
-                        this.htmlPanelPopTransWinResult.Text = "<b><u>word</u><b><br></br><br></br>" + meaning;
+                        this.htmlPanelPopTransWinResult.Text = "<b><u>word</u><b><br></br><br></br>" + commaMeaning;
                     }
                     if (SharedState.Text == "InValid")
                     {
-                        this.htmlPanelPopTransWinResult.Text = "<b><u>word</u><b><br></br><br></br>" + meaning;
+                        this.htmlPanelPopTransWinResult.Text = "<b><u>word</u><b><br></br><br></br>" + commaMeaning;
                     }
                 }
                 else
@@ -532,6 +532,10 @@ namespace GalnoNia.Forms
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
+            }
+            if (disposing)
+            {
+                this.autoCloseTimer.Dispose();
             }
             base.Dispose(disposing);
         }
