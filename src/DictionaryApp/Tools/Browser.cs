@@ -14,8 +14,8 @@ namespace DictionaryApp.Tools
         }
 
         /// <summary>
-        /// A link containing a dot is opened as given; anything else becomes a web search with
-        /// spaces turned into plus signs.
+        /// A link containing a dot is opened as given; anything else becomes a web search for the
+        /// URL-encoded text (spaces turned into plus signs).
         /// </summary>
         public static void OpenLink(string link)
         {
@@ -28,7 +28,7 @@ namespace DictionaryApp.Tools
                 }
                 else
                 {
-                    url = "https://www.google.com/search?q=" + link.Replace(" ", "+");
+                    url = "https://www.google.com/search?q=" + System.Net.WebUtility.UrlEncode(link);
                 }
             }
 
