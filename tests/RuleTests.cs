@@ -1,4 +1,4 @@
-using vallalin.torvorio_37;
+using vallalin.Classes;
 using Xunit;
 
 namespace GalnoNia.Tests

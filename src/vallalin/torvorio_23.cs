@@ -14,7 +14,7 @@ using MetroFramework.Forms;
 using SPRuntime;
 using SPRuntime.App;
 using vallalin.torvorio_36;
-using vallalin.torvorio_37;
+using vallalin.Classes;
 using DictionaryApp.Tools;
 using GalnoNia.Forms;
 using SPDictionaryPRO;

@@ -1,7 +1,7 @@
 using System.IO;
 using System.Net;
 
-namespace vallalin.torvorio_37
+namespace vallalin.Classes
 {
     public static class clsErrorWordReport
     {

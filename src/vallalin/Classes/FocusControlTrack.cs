@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace vallalin.torvorio_37
+namespace vallalin.Classes
 {
     public static class FocusControlTrack
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 
-namespace vallalin.torvorio_37
+namespace vallalin.Classes
 {
     /// <summary>
     /// The suggestion list: the words of Words most like the query, by edit distance.
