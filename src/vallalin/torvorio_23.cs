@@ -989,7 +989,7 @@ namespace vallalin
         private void metroTileSettings_Click(object sender, EventArgs e)
         {
             this.Visible = false;
-            torvorio_215 settingsForm = new torvorio_215();
+            frmSettings settingsForm = new frmSettings();
             settingsForm.ShowDialog();
             this.Visible = true;
         }

@@ -12,7 +12,7 @@ namespace vallalin.torvorio_36
     /// <summary>
     /// The settings dialog: each box edits one key of the settings file, saved on OK.
     /// </summary>
-    public class torvorio_215 : MetroForm
+    public class frmSettings : MetroForm
     {
         /// <summary>
         /// Label, section, key, default, then the values the program compares against.
@@ -45,7 +45,7 @@ namespace vallalin.torvorio_36
         private MetroButton metroButtonCancel;
         private readonly Dictionary<MetroComboBox, string[]> settingBoxes = new Dictionary<MetroComboBox, string[]>();
 
-        public torvorio_215()
+        public frmSettings()
         {
             InitializeComponent();
         }
@@ -117,7 +117,7 @@ namespace vallalin.torvorio_36
             this.metroButtonCancel.Size = new System.Drawing.Size(85, 27);
             this.metroButtonCancel.Text = "Cancel";
             // 
-            // torvorio_215
+            // frmSettings
             // 
             this.AcceptButton = this.metroButtonOK;
             this.CancelButton = this.metroButtonCancel;
