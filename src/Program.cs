@@ -11,7 +11,7 @@ namespace vallalin
         [STAThread]
         static void Main(string[] args)
         {
-            torvorio_23 form = new torvorio_23(args.Length > 0 ? args[0] : "");
+            frmMain form = new frmMain(args.Length > 0 ? args[0] : "");
             // Mono raises Load while it creates the handle, before the form has its thread: made
             // here first, the update check's timer calls back on this thread during Load too.
             IntPtr handle = form.Handle;

@@ -40,7 +40,7 @@ namespace GalnoNia.Tests
         [Fact]
         public void ReportFormRefusesAWrongSumAndWritesTheReport()
         {
-            torvorio_23.torvorio_57 = "hello";
+            frmMain.torvorio_57 = "hello";
             frmSubmitReport report = new frmSubmitReport();
             report.Show();
             Assert.True(report.ClientRectangle.Contains(App.Field<Control>(report, "metroBtnSendErrorReport").Bounds));
@@ -79,7 +79,7 @@ namespace GalnoNia.Tests
         [Fact]
         public void ShowMeaningShowsTheReportedWordsMeaning()
         {
-            torvorio_23.torvorio_57 = "book";
+            frmMain.torvorio_57 = "book";
             frmSubmitReport report = new frmSubmitReport();
             report.Show();
             App.Click(report, "metroLinkShowMeaning_Click");

@@ -25,7 +25,7 @@ namespace GalnoNia.Tests
             // freeze the program, it stops it (the timer takes in what its handlers throw).
             int thread = System.Threading.Thread.CurrentThread.ManagedThreadId;
             System.Timers.ElapsedEventHandler sameThread = (sender, e) => Assert.Equal(thread, System.Threading.Thread.CurrentThread.ManagedThreadId);
-            torvorio_23.torvorio_519.Elapsed += sameThread;
+            frmMain.torvorio_519.Elapsed += sameThread;
             try
             {
                 string[] suggestions = null;
@@ -68,7 +68,7 @@ namespace GalnoNia.Tests
 
                 // RT=1: the online check asks for a key for this volume's serial and refuses the typed one.
                 App.Setting("Application", "RT", "1");
-                torvorio_23 form = new torvorio_23("");
+                frmMain form = new frmMain("");
                 shown = App.Answering(dialog => { if (dialog is torvorio_214) App.Field<TextBox>(dialog, "metroTextBoxYourLicKey").Text = "1234567"; return DialogResult.OK; }, () => form.Show(), form);
                 MainWindow.Close(form);
                 string id = IniFileHelper.ReadValue("Application", "ID", AppPaths.ApplicationFile, "");
@@ -79,7 +79,7 @@ namespace GalnoNia.Tests
             }
             finally
             {
-                torvorio_23.torvorio_519.Elapsed -= sameThread;
+                frmMain.torvorio_519.Elapsed -= sameThread;
                 App.Setting("Application", "RegWinStartup", "False");
                 App.Setting("Application", "RT", "0");
             }
@@ -132,7 +132,7 @@ namespace GalnoNia.Tests
 
                 main.Type("wat");
                 suggestions.SelectedIndex = 0;
-                Assert.Equal("water", torvorio_23.torvorio_57);
+                Assert.Equal("water", frmMain.torvorio_57);
                 Assert.Contains("পানি", main.Html("htmlPanelOfflineResult"));
             }
         }

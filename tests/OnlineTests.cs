@@ -17,7 +17,7 @@ namespace GalnoNia.Tests
     public class OnlineTests
     {
         static void SetCache(string field, string value) =>
-            typeof(torvorio_23).Assembly.GetType("DictionaryApp.Tools.DataCache").GetField(field).SetValue(null, value);
+            typeof(frmMain).Assembly.GetType("DictionaryApp.Tools.DataCache").GetField(field).SetValue(null, value);
 
         [Fact]
         public void ReportTimerUploadsTheUsageFileAndResetsItOnTheResetDate()
@@ -30,11 +30,11 @@ namespace GalnoNia.Tests
                 string uploaded = Path.Combine(App.Repo, "stubs/server/uploads", Path.GetFileName(usageFile.Replace('\\', '/')));
                 Assert.Equal(File.ReadAllBytes(usageFile.Replace('\\', '/')), File.ReadAllBytes(uploaded));
 
-                SetCache("Data4", torvorio_23.torvorio_515);
+                SetCache("Data4", frmMain.torvorio_515);
                 SetCache("Data5", "");
                 App.Call(main.Form, "ResetReportLog");
                 Assert.Equal("", File.ReadAllText(usageFile.Replace('\\', '/')));
-                Assert.Equal("True", IniFileHelper.ReadValue("LastSent", torvorio_23.torvorio_515, AppPaths.ImportantProgramFile, ""));
+                Assert.Equal("True", IniFileHelper.ReadValue("LastSent", frmMain.torvorio_515, AppPaths.ImportantProgramFile, ""));
             }
         }
 
@@ -53,7 +53,7 @@ namespace GalnoNia.Tests
                 }, () =>
                 {
                     // The check the window started as it opened, let run this time.
-                    torvorio_23.torvorio_519.Start();
+                    frmMain.torvorio_519.Start();
                     App.Pump(() => !File.Exists(AppPaths.AucFile.Replace('\\', '/')) && App.StubCalls().Contains("utm_source=TrialVersion"), 20000);
                 }, main.Form);
                 Assert.Contains(shown, text => text.StartsWith("frmUpdateCheck") && text.Contains("1.0.1"));
@@ -63,7 +63,7 @@ namespace GalnoNia.Tests
                 Assert.Contains("chrome.exe https://cyrivex.example/?utm_source=TrialVersion", App.StubCalls());
 
                 // The next start compares against the skipped build: the menu's check finds nothing new.
-                typeof(torvorio_23).TypeInitializer.Invoke(null, null);
+                typeof(frmMain).TypeInitializer.Invoke(null, null);
                 shown = App.Answering(box => DialogResult.OK, () =>
                 {
                     App.Click(main.Form, "checkForUpdateToolStripMenuItem_Click");
@@ -88,8 +88,8 @@ namespace GalnoNia.Tests
                 Assert.Equal(2, shown.Count(text => text.Contains("failed")));
             }
             App.Setting("Application", "MinorVersion", "41");
-            typeof(torvorio_23).TypeInitializer.Invoke(null, null);
-            torvorio_23.torvorio_516 = null;
+            typeof(frmMain).TypeInitializer.Invoke(null, null);
+            frmMain.torvorio_516 = null;
         }
 
         [Fact]

@@ -75,7 +75,7 @@ namespace GalnoNia.Tests
             {
                 // The tray icon's balloon is Mono's own and stays with the icon; a main window
                 // that the program runs is no dialog.
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name != "BalloonWindow" && !(form is vallalin.torvorio_23) && known.Add(form)).ToList())
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name != "BalloonWindow" && !(form is vallalin.frmMain) && known.Add(form)).ToList())
                 {
                     shown.Add(form.GetType().Name + ": " + form.Text + " " + string.Join(" ", Texts(form)));
                     answered.Add(form);
@@ -109,9 +109,9 @@ namespace GalnoNia.Tests
         /// calls the action with its main window once that is open. Fails when the program hasn't
         /// ended within 30 s.
         /// </summary>
-        public static void Run(string argument, Action<vallalin.torvorio_23> started)
+        public static void Run(string argument, Action<vallalin.frmMain> started)
         {
-            vallalin.torvorio_23 main = null;
+            vallalin.frmMain main = null;
             DateTime end = DateTime.Now.AddSeconds(30);
             // Idle comes from the message loop itself, so what it throws ends the loop.
             EventHandler idle = (sender, e) =>
@@ -121,7 +121,7 @@ namespace GalnoNia.Tests
                     throw new TimeoutException("The program did not end.");
                 }
                 // Started once its Load has ended, by giving the search box the focus.
-                vallalin.torvorio_23 form = Application.OpenForms.OfType<vallalin.torvorio_23>().FirstOrDefault();
+                vallalin.frmMain form = Application.OpenForms.OfType<vallalin.frmMain>().FirstOrDefault();
                 if (main == null && form != null && form.ActiveControl != null)
                 {
                     started(main = form);
@@ -130,7 +130,7 @@ namespace GalnoNia.Tests
             Application.Idle += idle;
             try
             {
-                typeof(vallalin.torvorio_23).Assembly.EntryPoint.Invoke(null, new object[] { new[] { argument } });
+                typeof(vallalin.frmMain).Assembly.EntryPoint.Invoke(null, new object[] { new[] { argument } });
             }
             finally
             {
@@ -192,13 +192,13 @@ namespace GalnoNia.Tests
     /// </summary>
     sealed class MainWindow : IDisposable
     {
-        public readonly vallalin.torvorio_23 Form = new vallalin.torvorio_23("");
+        public readonly vallalin.frmMain Form = new vallalin.frmMain("");
         public readonly List<string> Shown;
 
         public MainWindow()
         {
             Shown = App.Answering(form => DialogResult.Cancel, () => Form.Show(), Form);
-            vallalin.torvorio_23.torvorio_519.Stop();
+            vallalin.frmMain.torvorio_519.Stop();
         }
 
         public T Get<T>(string name) => App.Field<T>(Form, name);
@@ -218,10 +218,10 @@ namespace GalnoNia.Tests
         /// tries again when it is finalized at the end of the run, after the display has closed,
         /// and aborts the runner.
         /// </summary>
-        public static void Close(vallalin.torvorio_23 form)
+        public static void Close(vallalin.frmMain form)
         {
-            vallalin.torvorio_23.torvorio_519.Stop();
-            vallalin.torvorio_23.torvorio_519.Elapsed -= (System.Timers.ElapsedEventHandler)Delegate.CreateDelegate(typeof(System.Timers.ElapsedEventHandler), form, "updateTimer_Elapsed");
+            vallalin.frmMain.torvorio_519.Stop();
+            vallalin.frmMain.torvorio_519.Elapsed -= (System.Timers.ElapsedEventHandler)Delegate.CreateDelegate(typeof(System.Timers.ElapsedEventHandler), form, "updateTimer_Elapsed");
             App.Field<NotifyIcon>(form, "notifyIconSysTray").Visible = false;
             form.Dispose();
         }

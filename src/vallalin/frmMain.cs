@@ -23,7 +23,7 @@ using IniFileHelper = SPRuntime.IO.IniFileHelper;
 namespace vallalin
 {
 
-    public class torvorio_23 : MetroForm
+    public class frmMain : MetroForm
     {
         static string selectedWord;
         static string contextAction;
@@ -47,7 +47,7 @@ namespace vallalin
 
         string atransMeaning;
 
-        public torvorio_23(string parameter)
+        public frmMain(string parameter)
         {
             InitializeComponent();
             InitializeComponentApp.ComponentsLoad();
@@ -2384,7 +2384,7 @@ namespace vallalin
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(torvorio_23));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.metroTileTitleBarTop = new MetroFramework.Controls.MetroTile();
             this.metroLabelTitle = new MetroFramework.Controls.MetroLabel();
             this.metroTextBoxSearch = new MetroFramework.Controls.MetroTextBox();
