@@ -40,7 +40,7 @@ namespace GalnoNia.Tests
         [Fact]
         public void ReportFormRefusesAWrongSumAndWritesTheReport()
         {
-            frmMain.torvorio_57 = "hello";
+            frmMain.CurrentWord = "hello";
             frmSubmitReport report = new frmSubmitReport();
             report.Show();
             Assert.True(report.ClientRectangle.Contains(App.Field<Control>(report, "metroBtnSendErrorReport").Bounds));
@@ -79,7 +79,7 @@ namespace GalnoNia.Tests
         [Fact]
         public void ShowMeaningShowsTheReportedWordsMeaning()
         {
-            frmMain.torvorio_57 = "book";
+            frmMain.CurrentWord = "book";
             frmSubmitReport report = new frmSubmitReport();
             report.Show();
             App.Click(report, "metroLinkShowMeaning_Click");

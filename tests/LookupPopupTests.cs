@@ -34,7 +34,7 @@ namespace GalnoNia.Tests
                     string meaning = App.Field<TheArtOfDev.HtmlRenderer.WinForms.HtmlPanel>(popup, "htmlPanelPopTransWinResult").Text;
                     Assert.Contains("<br></br><b><u>word</u></b><br></br>পানি", meaning);
                     Assert.Contains("<b>*PRO*</b> - জল<b>...upgrade to *PRO*</b>", meaning);
-                    Assert.Equal("PopupTransWin", IniFileHelper.ReadValue("PTransWinSearch", "water", App.Field<string>(main.Form, "torvorio_56"), ""));
+                    Assert.Equal("PopupTransWin", IniFileHelper.ReadValue("PTransWinSearch", "water", App.Field<string>(main.Form, "ReportFilePath"), ""));
 
                     var shown = App.Answering(box => DialogResult.Yes, () => App.Click(popup, "metroLinkBookmarkThisWord_Click"), popup);
                     Assert.Contains("water", IniFileHelper.ReadSections(AppPaths.BookmarkFile));

@@ -25,7 +25,7 @@ namespace GalnoNia.Tests
             // freeze the program, it stops it (the timer takes in what its handlers throw).
             int thread = System.Threading.Thread.CurrentThread.ManagedThreadId;
             System.Timers.ElapsedEventHandler sameThread = (sender, e) => Assert.Equal(thread, System.Threading.Thread.CurrentThread.ManagedThreadId);
-            frmMain.torvorio_519.Elapsed += sameThread;
+            frmMain.updateTimer.Elapsed += sameThread;
             try
             {
                 string[] suggestions = null;
@@ -79,7 +79,7 @@ namespace GalnoNia.Tests
             }
             finally
             {
-                frmMain.torvorio_519.Elapsed -= sameThread;
+                frmMain.updateTimer.Elapsed -= sameThread;
                 App.Setting("Application", "RegWinStartup", "False");
                 App.Setting("Application", "RT", "0");
             }
@@ -132,7 +132,7 @@ namespace GalnoNia.Tests
 
                 main.Type("wat");
                 suggestions.SelectedIndex = 0;
-                Assert.Equal("water", frmMain.torvorio_57);
+                Assert.Equal("water", frmMain.CurrentWord);
                 Assert.Contains("পানি", main.Html("htmlPanelOfflineResult"));
             }
         }
@@ -339,7 +339,7 @@ namespace GalnoNia.Tests
                     App.Click(main.Form, "metroLinkSendUsReportMedium_Click");
                     App.Pump(() => false, 300);
                 });
-                string usageFile = App.Field<string>(main.Form, "torvorio_56");
+                string usageFile = App.Field<string>(main.Form, "ReportFilePath");
                 Assert.EndsWith("@NotBad", IniFileHelper.ReadValue("SearchMissing", "good", usageFile, ""));
                 Assert.Contains(shown, text => text.Contains("রিপোর্ট সফলভাবে পাঠানো হয়েছে"));
                 main.Type("good");

@@ -24,17 +24,17 @@ namespace GalnoNia.Tests
         {
             using (MainWindow main = new MainWindow())
             {
-                string usageFile = App.Field<string>(main.Form, "torvorio_56");
+                string usageFile = App.Field<string>(main.Form, "ReportFilePath");
                 IniFileHelper.WriteValue("SearchMissing", "upload", "offline@Satisfied", usageFile);
-                App.Call(main.Form, "torvorio_123", null, null);
+                App.Call(main.Form, "reportWorker_DoWork", null, null);
                 string uploaded = Path.Combine(App.Repo, "stubs/server/uploads", Path.GetFileName(usageFile.Replace('\\', '/')));
                 Assert.Equal(File.ReadAllBytes(usageFile.Replace('\\', '/')), File.ReadAllBytes(uploaded));
 
-                SetCache("Data4", frmMain.torvorio_515);
+                SetCache("Data4", frmMain.StartDate);
                 SetCache("Data5", "");
                 App.Call(main.Form, "ResetReportLog");
                 Assert.Equal("", File.ReadAllText(usageFile.Replace('\\', '/')));
-                Assert.Equal("True", IniFileHelper.ReadValue("LastSent", frmMain.torvorio_515, AppPaths.ImportantProgramFile, ""));
+                Assert.Equal("True", IniFileHelper.ReadValue("LastSent", frmMain.StartDate, AppPaths.ImportantProgramFile, ""));
             }
         }
 
@@ -53,7 +53,7 @@ namespace GalnoNia.Tests
                 }, () =>
                 {
                     // The check the window started as it opened, let run this time.
-                    frmMain.torvorio_519.Start();
+                    frmMain.updateTimer.Start();
                     App.Pump(() => !File.Exists(AppPaths.AucFile.Replace('\\', '/')) && App.StubCalls().Contains("utm_source=TrialVersion"), 20000);
                 }, main.Form);
                 Assert.Contains(shown, text => text.StartsWith("frmUpdateCheck") && text.Contains("1.0.1"));
@@ -89,7 +89,7 @@ namespace GalnoNia.Tests
             }
             App.Setting("Application", "MinorVersion", "41");
             typeof(frmMain).TypeInitializer.Invoke(null, null);
-            frmMain.torvorio_516 = null;
+            frmMain.ManualUpdateCheck = null;
         }
 
         [Fact]

@@ -198,7 +198,7 @@ namespace GalnoNia.Tests
         public MainWindow()
         {
             Shown = App.Answering(form => DialogResult.Cancel, () => Form.Show(), Form);
-            vallalin.frmMain.torvorio_519.Stop();
+            vallalin.frmMain.updateTimer.Stop();
         }
 
         public T Get<T>(string name) => App.Field<T>(Form, name);
@@ -220,8 +220,8 @@ namespace GalnoNia.Tests
         /// </summary>
         public static void Close(vallalin.frmMain form)
         {
-            vallalin.frmMain.torvorio_519.Stop();
-            vallalin.frmMain.torvorio_519.Elapsed -= (System.Timers.ElapsedEventHandler)Delegate.CreateDelegate(typeof(System.Timers.ElapsedEventHandler), form, "updateTimer_Elapsed");
+            vallalin.frmMain.updateTimer.Stop();
+            vallalin.frmMain.updateTimer.Elapsed -= (System.Timers.ElapsedEventHandler)Delegate.CreateDelegate(typeof(System.Timers.ElapsedEventHandler), form, "updateTimer_Elapsed");
             App.Field<NotifyIcon>(form, "notifyIconSysTray").Visible = false;
             form.Dispose();
         }

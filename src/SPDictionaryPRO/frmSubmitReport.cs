@@ -83,7 +83,7 @@ namespace SPDictionaryPRO
             // A height of 220 cuts the form off above the correction label and text box, which
             // start at y 226.
             this.Size = new Size(418, 220);
-            metroTextBoxWordName.Text = vallalin.frmMain.torvorio_57;
+            metroTextBoxWordName.Text = vallalin.frmMain.CurrentWord;
 
             Random ss = new Random();
             // Two Random instances created back to back on .NET Framework can get the same
@@ -106,7 +106,7 @@ namespace SPDictionaryPRO
         private void metroLinkShowMeaning_Click(object sender, EventArgs e)
         {
             var form = new frmShowMeaning();
-            frmShowMeaning.Word = vallalin.frmMain.torvorio_57;
+            frmShowMeaning.Word = vallalin.frmMain.CurrentWord;
             form.Show();
         }
 

@@ -27,17 +27,17 @@ namespace vallalin
     {
         static string selectedWord;
         static string contextAction;
-        public static string torvorio_57;
+        public static string CurrentWord;
         static string dictionaryFile;
 
         PopupTransWinForm popupTransWin;
 
         static System.Timers.Timer reportTimer;
-        public static string torvorio_516;
-        public string torvorio_517;
-        public string torvorio_518;
+        public static string ManualUpdateCheck;
+        public string bilingualFull;
+        public string bilingualLimited;
 
-        public static BackgroundWorker torvorio_520;
+        public static BackgroundWorker reportWorker;
         string bn2bnAdFull;
         string bn2bnAdLimited;
         string bn2bnBaLimited;
@@ -51,7 +51,7 @@ namespace vallalin
         {
             InitializeComponent();
             InitializeComponentApp.ComponentsLoad();
-            torvorio_19(parameter);
+            ApplyStartupParameter(parameter);
         }
 
         /// <summary>
@@ -59,27 +59,27 @@ namespace vallalin
         /// any instance exists. A missing or non-numeric Timeout makes int.Parse throw inside the
         /// type initialiser.
         /// </summary>
-        internal static string torvorio_55 = IniFileHelper.ReadValue("Application", "ID", AppPaths.ApplicationFile, "");
+        internal static string UserId = IniFileHelper.ReadValue("Application", "ID", AppPaths.ApplicationFile, "");
         /// <summary>
         /// The usage/report file sits in the current directory, not the exe folder. A startup
         /// shortcut sets the working directory to the exe folder.
         /// </summary>
-        internal static string torvorio_56 = Environment.CurrentDirectory + "\\" + torvorio_55 + ".spr";
+        internal static string ReportFilePath = Environment.CurrentDirectory + "\\" + UserId + ".spr";
 
-        public static string torvorio_58 = "";
-        public static string torvorio_511 = IniFileHelper.ReadValue("PopupTransWin", "Timeout", AppPaths.ApplicationFile, "");
+        public static string CapturedWord = "";
+        public static string PopupTimeout = IniFileHelper.ReadValue("PopupTransWin", "Timeout", AppPaths.ApplicationFile, "");
         /// <summary>
         /// Toast display time in milliseconds. A Timeout of "5" gives 5000.
         /// </summary>
-        public static int torvorio_512 = int.Parse(torvorio_511) * 1000;
-        public static string torvorio_513 = IniFileHelper.ReadValue("Application", "MinorVersion", AppPaths.ApplicationFile, "");
+        public static int PopupTimeoutMs = int.Parse(PopupTimeout) * 1000;
+        public static string MinorVersion = IniFileHelper.ReadValue("Application", "MinorVersion", AppPaths.ApplicationFile, "");
         /// <summary>
         /// Captured once at type load. A session running past midnight keeps the start date for
         /// report reset checks.
         /// </summary>
-        public static string torvorio_515 = DateTime.Now.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
-        public static System.Timers.Timer torvorio_519 = new System.Timers.Timer();
-        public void torvorio_19(string parameter)
+        public static string StartDate = DateTime.Now.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
+        public static System.Timers.Timer updateTimer = new System.Timers.Timer();
+        public void ApplyStartupParameter(string parameter)
         {
             if (parameter == "-minimized")
             {
@@ -87,7 +87,7 @@ namespace vallalin
             }
         }
 
-        public void torvorio_110()
+        public void RefreshBookmarks()
         {
             listBoxBookmarks.Items.Clear();
 
@@ -137,7 +137,7 @@ namespace vallalin
         /// word comes from whichever list or box has focus. If the focused list has no selection,
         /// selectedWord keeps its previous value after the message.
         /// </summary>
-        public void torvorio_112()
+        public void RunContextAction()
         {
             //find focus control
             try
@@ -204,7 +204,7 @@ namespace vallalin
                                 break;
                             }
                     }
-                    torvorio_110();
+                    RefreshBookmarks();
                 }
                 catch
                 {
@@ -272,17 +272,17 @@ namespace vallalin
         }
 
         /// <summary>
-        /// Builds the toast body for torvorio_58 from the main dictionary and shows it. Any exception,
+        /// Builds the toast body for CapturedWord from the main dictionary and shows it. Any exception,
         /// including a word missing from the database, falls back to the single-language word files
         /// chosen by the first character.
         /// </summary>
-        public void torvorio_113()
+        public void ShowToastMeaning()
         {
             try
             {
                 // Lookup keys in the dictionary are stored encrypted, so the plain word must be
                 // encrypted the same way to match a section name.
-                string encryptedWord = SPDICDB_T.SPCET.Encrypt(torvorio_58, true);
+                string encryptedWord = SPDICDB_T.SPCET.Encrypt(CapturedWord, true);
                 htmlPanelToastNotifyH.Text = "";
                 string[] wordClasses = IniFileHelper.ReadKeys(encryptedWord, dictionaryFile);
                 foreach (string wordClass in wordClasses)
@@ -336,18 +336,18 @@ namespace vallalin
                         }
                     }
                 }
-                // torvorio_512 is the configured timeout in milliseconds.
-                ToastNotification.WordMeaningLoad("<br><u>" + torvorio_58 + "</u></br>", htmlPanelToastNotifyH.Text, torvorio_512, AppPaths.ToastNotificationRenderFile);
+                // PopupTimeoutMs is the configured timeout in milliseconds.
+                ToastNotification.WordMeaningLoad("<br><u>" + CapturedWord + "</u></br>", htmlPanelToastNotifyH.Text, PopupTimeoutMs, AppPaths.ToastNotificationRenderFile);
             }
             catch (Exception)
             {
                 try
                 {
-                    if (FindLangClass.FindLang(torvorio_58.Substring(0, 1)) == "English")
+                    if (FindLangClass.FindLang(CapturedWord.Substring(0, 1)) == "English")
                     {
                         ToastEnglishFallback();
                     }
-                    if (FindLangClass.FindLang(torvorio_58.Substring(0, 1)) == "Bangla")
+                    if (FindLangClass.FindLang(CapturedWord.Substring(0, 1)) == "Bangla")
                     {
                         ToastBanglaFallback();
                     }
@@ -360,40 +360,40 @@ namespace vallalin
         }
 
         /// <summary>
-        /// Fills the offline tab for torvorio_57. It first builds bilingual extras in two versions:
-        /// full (torvorio_517) and trimmed (torvorio_518). Then it lists the main dictionary meanings. The
+        /// Fills the offline tab for CurrentWord. It first builds bilingual extras in two versions:
+        /// full (bilingualFull) and trimmed (bilingualLimited). Then it lists the main dictionary meanings. The
         /// extra block matching the licence state is always appended last.
         /// </summary>
-        public void torvorio_114()
+        public void LoadOffline()
         {
             try
             {
-                if (FindLangClass.FindLang(torvorio_57.Substring(0, 1)) == "English")
+                if (FindLangClass.FindLang(CurrentWord.Substring(0, 1)) == "English")
                 {
-                    string valueBNtoEN = IniFileHelper.ReadValue("ENtoBN", torvorio_57, "db\\bilingual_BA.spdb", "");
+                    string valueBNtoEN = IniFileHelper.ReadValue("ENtoBN", CurrentWord, "db\\bilingual_BA.spdb", "");
                     string ba2 = SPDICDB_M.SPCEM.Decrypt(valueBNtoEN, true);
-                    torvorio_517 = "<b>বাংলা একাডেমি ডিকশনারি-</b>\n" + ba2;
-                    torvorio_518 = "<b>বাংলা একাডেমি-এর ডিকশনারি-</b>\n" + StringExtensions.Truncate(ba2, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
+                    bilingualFull = "<b>বাংলা একাডেমি ডিকশনারি-</b>\n" + ba2;
+                    bilingualLimited = "<b>বাংলা একাডেমি-এর ডিকশনারি-</b>\n" + StringExtensions.Truncate(ba2, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
                 }
-                if (FindLangClass.FindLang(torvorio_57.Substring(0, 1)) == "Bangla")
+                if (FindLangClass.FindLang(CurrentWord.Substring(0, 1)) == "Bangla")
                 {
-                    string valueBNtoEN = IniFileHelper.ReadValue("BNtoEN", torvorio_57, "db\\bilingual_BA.spdb", "");
+                    string valueBNtoEN = IniFileHelper.ReadValue("BNtoEN", CurrentWord, "db\\bilingual_BA.spdb", "");
                     string ba2 = SPDICDB_M.SPCEM.Decrypt(valueBNtoEN, true);
-                    torvorio_517 = "<b>বাংলা একাডেমি ডিকশনারি- </b>\n" + ba2;
-                    torvorio_518 = "<b>বাংলা একাডেমি ডিকশনারি-</b>\n" + StringExtensions.Truncate(ba2, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
+                    bilingualFull = "<b>বাংলা একাডেমি ডিকশনারি- </b>\n" + ba2;
+                    bilingualLimited = "<b>বাংলা একাডেমি ডিকশনারি-</b>\n" + StringExtensions.Truncate(ba2, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
                 }
             }
             catch
             {
                 // Both extras become null on failure, so an empty string is appended at the end
                 // instead of stale text from the previous word.
-                torvorio_517 = null;
-                torvorio_518 = null;
+                bilingualFull = null;
+                bilingualLimited = null;
             }
-            // Same formatting rules as the toast in torvorio_113, but written to the offline panel.
+            // Same formatting rules as the toast in ShowToastMeaning, but written to the offline panel.
             try
             {
-                string encryptedWord = SPDICDB_T.SPCET.Encrypt(torvorio_57, true);
+                string encryptedWord = SPDICDB_T.SPCET.Encrypt(CurrentWord, true);
                 htmlPanelOfflineResult.Text = "";
                 string[] wordClasses = IniFileHelper.ReadKeys(encryptedWord, dictionaryFile);
                 foreach (string wordClass in wordClasses)
@@ -444,11 +444,11 @@ namespace vallalin
                 // text and does not append to it.
                 try
                 {
-                    if (FindLangClass.FindLang(torvorio_57.Substring(0, 1)) == "English")
+                    if (FindLangClass.FindLang(CurrentWord.Substring(0, 1)) == "English")
                     {
                         LoadEnglishOfflineFallback();
                     }
-                    if (FindLangClass.FindLang(torvorio_57.Substring(0, 1)) == "Bangla")
+                    if (FindLangClass.FindLang(CurrentWord.Substring(0, 1)) == "Bangla")
                     {
                         LoadBanglaOfflineFallback();
                     }
@@ -462,11 +462,11 @@ namespace vallalin
             // now shows.
             if (SharedState.Text == "Valid")
             {
-                htmlPanelOfflineResult.Text += "<br/><br/><br/>" + torvorio_517;
+                htmlPanelOfflineResult.Text += "<br/><br/><br/>" + bilingualFull;
             }
             else
             {
-                htmlPanelOfflineResult.Text += "<br/><br/><br/>" + torvorio_518;
+                htmlPanelOfflineResult.Text += "<br/><br/><br/>" + bilingualLimited;
             }
             
         }
@@ -476,7 +476,7 @@ namespace vallalin
         /// db\e2b-classic. A missing image falls back to the not-found picture. The download button
         /// appears only when the folder is absent.
         /// </summary>
-        public void torvorio_115()
+        public void LoadE2BClassic()
         {
             string classicDBe2b = "db/e2b-classic/";
             if (Directory.Exists(classicDBe2b))
@@ -556,7 +556,7 @@ namespace vallalin
         }
 
         //update function
-        public void torvorio_117()
+        public void CheckForUpdate()
         {
             if (IsInternetAvailable().ToString() == "True")
             {
@@ -572,15 +572,15 @@ namespace vallalin
                     downloader.DownloadFileAsync(new UriBuilder("https://cyrivex.example/files/apps/updates.txt").Uri, AppPaths.AucFile);
                     // Removing the handler before adding it keeps the same handler from being
                     // attached twice when the check runs again from the menu.
-                    torvorio_519.Elapsed -= updateTimer_Elapsed;
-                    torvorio_519.Elapsed += updateTimer_Elapsed;
+                    updateTimer.Elapsed -= updateTimer_Elapsed;
+                    updateTimer.Elapsed += updateTimer_Elapsed;
                     // The timer does not wait for the download to finish. The elapsed handler
                     // reads whatever is on disk after ten seconds; a slow download leaves the
                     // stored values as they were and skips the version comparison.
-                    torvorio_519.Interval = 10000; // in miliseconds
+                    updateTimer.Interval = 10000; // in miliseconds
                     // The handler opens the update dialog, so it runs on this form's thread.
-                    torvorio_519.SynchronizingObject = this;
-                    torvorio_519.Enabled = true;
+                    updateTimer.SynchronizingObject = this;
+                    updateTimer.Enabled = true;
                 }
                 catch (Exception)
                 {
@@ -728,12 +728,12 @@ namespace vallalin
         void SubmitReport()
         {
             string today = DateTime.Today.ToString("yyyy-MM-dd");
-            IniFileHelper.WriteValue("Information", "LastReportSubmit", today, torvorio_56);
+            IniFileHelper.WriteValue("Information", "LastReportSubmit", today, ReportFilePath);
             reportTimer.Enabled = false;
-            torvorio_520 = new BackgroundWorker();
-            torvorio_520.DoWork += torvorio_123;
-            torvorio_520.RunWorkerCompleted += reportWorker_RunWorkerCompleted;
-            torvorio_520.RunWorkerAsync();
+            reportWorker = new BackgroundWorker();
+            reportWorker.DoWork += reportWorker_DoWork;
+            reportWorker.RunWorkerCompleted += reportWorker_RunWorkerCompleted;
+            reportWorker.RunWorkerAsync();
         }
 
         /// <summary>
@@ -749,17 +749,17 @@ namespace vallalin
             }
             else
             {
-                if (DataCache.Data4 == torvorio_515)
+                if (DataCache.Data4 == StartDate)
                 {
                     try
                     {
-                        System.IO.File.WriteAllText(torvorio_56, String.Empty, Encoding.Unicode);
+                        System.IO.File.WriteAllText(ReportFilePath, String.Empty, Encoding.Unicode);
                     }
                     catch (Exception)
                     {
 
                     }
-                    IniFileHelper.WriteValue("LastSent", torvorio_515, "True", AppPaths.ImportantProgramFile);
+                    IniFileHelper.WriteValue("LastSent", StartDate, "True", AppPaths.ImportantProgramFile);
                 }
             }
         }
@@ -767,9 +767,9 @@ namespace vallalin
         /// <summary>
         /// Runs on a worker thread, so it must not touch controls.
         /// </summary>
-        public void torvorio_123(object sender, DoWorkEventArgs e)
+        public void reportWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            clsErrorWordReport.SendErrorWordMeaning(torvorio_56, torvorio_55 + ".spr", DataCache.Data1, DataCache.Data2, DataCache.Data3);
+            clsErrorWordReport.SendErrorWordMeaning(ReportFilePath, UserId + ".spr", DataCache.Data1, DataCache.Data2, DataCache.Data3);
         }
         /// <summary>
         /// Restarts the timer only after the send finishes, whether it succeeded or failed.
@@ -786,10 +786,10 @@ namespace vallalin
         }
 
         /// <summary>
-        /// Creates a startup shortcut that launches the app with "-minimized", which torvorio_19 turns
+        /// Creates a startup shortcut that launches the app with "-minimized", which ApplyStartupParameter turns
         /// into a minimized window. COM failures are swallowed.
         /// </summary>
-        public void torvorio_126()
+        public void CreateStartupShortcut()
         {
             try
             {
@@ -818,7 +818,7 @@ namespace vallalin
         {
             if (IniFileHelper.ReadValue("Application", "FirstTimeRun", AppPaths.ApplicationFile, "0") == "0")
             {
-                torvorio_126();
+                CreateStartupShortcut();
                 IniFileHelper.WriteValue("Application", "FirstTimeRun", "1", AppPaths.ApplicationFile);
             }
         }
@@ -852,7 +852,7 @@ namespace vallalin
                 DataCache.Data3 = SPDICDB_T.SPCET.Decrypt(IniFileHelper.ReadValue("info", "token", AppPaths.ImportantProgramFile, ""), true);
                 DataCache.Data4 = (IniFileHelper.ReadValue("info", "rptReset", AppPaths.ImportantProgramFile, ""));
                 // Holds "True" only if today's reset has already been recorded.
-                DataCache.Data5 = (IniFileHelper.ReadValue("LastSent", torvorio_515, AppPaths.ImportantProgramFile, ""));
+                DataCache.Data5 = (IniFileHelper.ReadValue("LastSent", StartDate, AppPaths.ImportantProgramFile, ""));
                 DataCache.Data6 = IniFileHelper.ReadValue("info", "RptInterval", AppPaths.ImportantProgramFile, "3600000");
                 DataCache.Data7 = IniFileHelper.ReadValue("info", "GoLinksActive", AppPaths.ImportantProgramFile, "ON");
             }
@@ -872,11 +872,11 @@ namespace vallalin
         {
             // Starts the update download first so its ten-second timer overlaps the rest of
             // startup.
-            torvorio_117();
+            CheckForUpdate();
             metroLinkTrialLicenseActivated.Visible = false;
             metroLinkRemoveTrialActivationKey.Visible = false;
             panelReportDesk.Visible = false;
-            torvorio_110();
+            RefreshBookmarks();
             CheckTrialKey();
             LoadSettings();
             LoadWordLists();
@@ -1040,20 +1040,20 @@ namespace vallalin
                         {
                             if (IniFileHelper.ReadValue("PopupTransWin", "PhaseCapture", AppPaths.ApplicationFile, "True") == "True")
                             {
-                                // The test is on the previous value of torvorio_58, not the new
+                                // The test is on the previous value of CapturedWord, not the new
                                 // clipboard text.
-                                if (torvorio_58.Contains(" "))
+                                if (CapturedWord.Contains(" "))
                                 {
-                                    torvorio_58 = Clipboard.GetText().Trim().ToLower();
+                                    CapturedWord = Clipboard.GetText().Trim().ToLower();
                                 }
                                 else
                                 {
-                                    torvorio_58 = Clipboard.GetText().ToLower();
+                                    CapturedWord = Clipboard.GetText().ToLower();
                                 }
                             }
                             else
                             {
-                                torvorio_58 = Clipboard.GetText().ToLower();
+                                CapturedWord = Clipboard.GetText().ToLower();
                             }
                             Clipboard.Clear();
                         }
@@ -1064,7 +1064,7 @@ namespace vallalin
                         try
                         {
                             // Only one popup window is kept. An open one is closed before a new
-                            // one is created, so the new window reads the fresh torvorio_58.
+                            // one is created, so the new window reads the fresh CapturedWord.
                             PopupTransWinForm openPopup = (PopupTransWinForm)Application.OpenForms["frmPopupTransWin"];
                             if (openPopup != null)
                             {
@@ -1090,26 +1090,26 @@ namespace vallalin
                         {
                             if (IniFileHelper.ReadValue("PopupTransWin", "PhaseCapture", AppPaths.ApplicationFile, "True") == "True")
                             {
-                                if (torvorio_58.Contains(" "))
+                                if (CapturedWord.Contains(" "))
                                 {
-                                    torvorio_58 = Clipboard.GetText().Trim().ToLower();
+                                    CapturedWord = Clipboard.GetText().Trim().ToLower();
                                 }
                                 else
                                 {
-                                    torvorio_58 = Clipboard.GetText().ToLower();
+                                    CapturedWord = Clipboard.GetText().ToLower();
                                 }
                             }
                             else
                             {
-                                torvorio_58 = Clipboard.GetText().ToLower();
+                                CapturedWord = Clipboard.GetText().ToLower();
                             }
                             // The toast path picks the dictionary file here, with or without
                             // phrase capture. The popup path leaves dictionaryFile unchanged.
-                            if (FindLangClass.FindLang(torvorio_58) == "Bangla")
+                            if (FindLangClass.FindLang(CapturedWord) == "Bangla")
                             {
                                 dictionaryFile = AppPaths.B2EMegaDatabase;
                             }
-                            if (FindLangClass.FindLang(torvorio_58) == "English")
+                            if (FindLangClass.FindLang(CapturedWord) == "English")
                             {
                                 dictionaryFile = AppPaths.E2BMegaDatabase;
                             }
@@ -1119,7 +1119,7 @@ namespace vallalin
                         {
 
                         }
-                        torvorio_113();
+                        ShowToastMeaning();
                     }
                     else
                     {
@@ -1134,7 +1134,7 @@ namespace vallalin
                     }
                     // Every lookup through the hotkey is recorded in the usage file under the
                     // looked-up text.
-                    IniFileHelper.WriteValue("PTransWinSearch", torvorio_58, "PopupTransWin", torvorio_56);
+                    IniFileHelper.WriteValue("PTransWinSearch", CapturedWord, "PopupTransWin", ReportFilePath);
                 }
 
                 //system tray menu
@@ -1157,7 +1157,7 @@ namespace vallalin
             }
         }
 
-        public void torvorio_153()
+        public void LoadBn2En()
         {
             if (File.Exists(AppPaths.B2EDatabase))
             {
@@ -1166,7 +1166,7 @@ namespace vallalin
                 {
                     string[] words = IniFileHelper.ReadKeys("Words", AppPaths.B2EDatabase);
                     ClassDataFiltering.Words = words.ToArray();
-                    string encryptedMeaning = IniFileHelper.ReadValue("Words", torvorio_57, AppPaths.B2EDatabase, "");
+                    string encryptedMeaning = IniFileHelper.ReadValue("Words", CurrentWord, AppPaths.B2EDatabase, "");
                     string meaning = SPDICDB_M.SPCEM.Decrypt (encryptedMeaning, true);
                     string limitedMeaning = StringExtensions.Truncate(meaning, 50) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
                     if (SharedState.Text == "Valid")
@@ -1200,7 +1200,7 @@ namespace vallalin
                     {
                         string[] words = IniFileHelper.ReadKeys("Words", AppPaths.E2ERenderFile);
                         ClassDataFiltering.Words = words.ToArray();
-                        string wordKey = IniFileHelper.ReadValue("Words", torvorio_57, AppPaths.E2ERenderFile, "");
+                        string wordKey = IniFileHelper.ReadValue("Words", CurrentWord, AppPaths.E2ERenderFile, "");
                         var meaning = IniFileHelper.ReadValue("Words", wordKey, AppPaths.E2EDatabase, "");
                         var limitedMeaning = StringExtensions.Truncate(meaning, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
                         if (SharedState.Text == "Valid")
@@ -1237,7 +1237,7 @@ namespace vallalin
             {
                 if (metroTextBoxSearch.Text.Length > 0)
                 {
-                    string encryptedMeaning = IniFileHelper.ReadValue("Words", torvorio_57, AppPaths.B2EM2Database, "");
+                    string encryptedMeaning = IniFileHelper.ReadValue("Words", CurrentWord, AppPaths.B2EM2Database, "");
                     string meaning = SPDICDB_M.SPCEM.Decrypt(encryptedMeaning, true);
                     int i = meaning.IndexOf("[");
 
@@ -1272,7 +1272,7 @@ namespace vallalin
             {
                 if (metroTextBoxSearch.Text.Length > 0)
                 {
-                    string encryptedMeaning = IniFileHelper.ReadValue("Words", torvorio_57, AppPaths.E2BM2Database, "");
+                    string encryptedMeaning = IniFileHelper.ReadValue("Words", CurrentWord, AppPaths.E2BM2Database, "");
                     string meaning = SPDICDB_M.SPCEM.Decrypt(encryptedMeaning, true);
                     int i = meaning.IndexOf("[");
 
@@ -1303,9 +1303,9 @@ namespace vallalin
         {
             try
             {
-                if (torvorio_58.Length > 0)
+                if (CapturedWord.Length > 0)
                 {
-                    string encryptedMeaning = IniFileHelper.ReadValue("Words", torvorio_58, AppPaths.B2EM2Database,"");
+                    string encryptedMeaning = IniFileHelper.ReadValue("Words", CapturedWord, AppPaths.B2EM2Database,"");
                     string meaning = (SPDICDB_M.SPCEM.Decrypt(encryptedMeaning, true));
                     int i = meaning.IndexOf("[");
 
@@ -1316,14 +1316,14 @@ namespace vallalin
                     if (SharedState.Text == "Valid")
                     {
                         htmlPanelToastNotifyH.Text = "<b><u>word</u><b><br></br><br></br>" + meaning;
-                        ToastNotification.WordMeaningLoad("<br><u>" + torvorio_58 + "</u></br>", htmlPanelToastNotifyH.Text, torvorio_512,AppPaths.ToastNotificationRenderFile);
+                        ToastNotification.WordMeaningLoad("<br><u>" + CapturedWord + "</u></br>", htmlPanelToastNotifyH.Text, PopupTimeoutMs,AppPaths.ToastNotificationRenderFile);
                     }
                     if (SharedState.Text == "InValid")
                     {
-                        // The unlicensed branch appends to the panel text left from torvorio_113, so
+                        // The unlicensed branch appends to the panel text left from ShowToastMeaning, so
                         // the toast shows the class headings collected before the failure too.
                         htmlPanelToastNotifyH.Text += "<b><u>word</u><b><br></br><br></br>" + meaning;
-                        ToastNotification.WordMeaningLoad("<br><u>" + torvorio_58 + "</u></br>", htmlPanelToastNotifyH.Text, torvorio_512, AppPaths.ToastNotificationRenderFile);
+                        ToastNotification.WordMeaningLoad("<br><u>" + CapturedWord + "</u></br>", htmlPanelToastNotifyH.Text, PopupTimeoutMs, AppPaths.ToastNotificationRenderFile);
                     }
                 }
                 else
@@ -1342,9 +1342,9 @@ namespace vallalin
         {
             try
             {
-                if (torvorio_58.Length > 0)
+                if (CapturedWord.Length > 0)
                 {
-                    string value = IniFileHelper.ReadValue("Words", torvorio_58.ToLower(), AppPaths.E2BM2Database, "");
+                    string value = IniFileHelper.ReadValue("Words", CapturedWord.ToLower(), AppPaths.E2BM2Database, "");
                     string meaning = SPDICDB_M.SPCEM.Decrypt(value, true);
                     int i = meaning.IndexOf("[");
                     if (i > 0) meaning = meaning.Substring(0, i);
@@ -1352,12 +1352,12 @@ namespace vallalin
                     if (SharedState.Text == "Valid")
                     {
                         htmlPanelToastNotifyH.Text = "<b><u>word</u><b><br></br><br></br>" + commaMeaning;
-                        ToastNotification.WordMeaningLoad("<br><u>" + torvorio_58 + "</u></br>", htmlPanelToastNotifyH.Text, torvorio_512,AppPaths.ToastNotificationRenderFile);
+                        ToastNotification.WordMeaningLoad("<br><u>" + CapturedWord + "</u></br>", htmlPanelToastNotifyH.Text, PopupTimeoutMs,AppPaths.ToastNotificationRenderFile);
                     }
                     if (SharedState.Text == "InValid")
                     {
                         htmlPanelToastNotifyH.Text = "<b><u>word</u><b><br></br><br></br>" + commaMeaning;
-                        ToastNotification.WordMeaningLoad("<br><u>" + torvorio_58 + "</u></br>", htmlPanelToastNotifyH.Text, torvorio_512,AppPaths.ToastNotificationRenderFile);
+                        ToastNotification.WordMeaningLoad("<br><u>" + CapturedWord + "</u></br>", htmlPanelToastNotifyH.Text, PopupTimeoutMs,AppPaths.ToastNotificationRenderFile);
                     }
                 }
                 else
@@ -1400,7 +1400,7 @@ namespace vallalin
                 
                 try
                 {
-                    string valueBNtoEN = IniFileHelper.ReadValue("BA", torvorio_57, "db\\bn2bn_adba.spdb", "");
+                    string valueBNtoEN = IniFileHelper.ReadValue("BA", CurrentWord, "db\\bn2bn_adba.spdb", "");
                     string value2 = SPDICDB_M.SPCEM.Decrypt(valueBNtoEN, true);
                     bn2bnBaLimited = "<b>বাংলা একাডেমি-এর ডাটাবেজ হতেঃ</b>\n" + StringExtensions.Truncate(value2, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
                     bn2bnBaFull = "<b>বাংলা একাডেমি-এর ডাটাবেজ হতেঃ</b>\n" + value2;
@@ -1413,7 +1413,7 @@ namespace vallalin
                 //en
                 try
                 {
-                    string valueENtoEN = IniFileHelper.ReadValue("AD", torvorio_57, "db\\bn2bn_adba.spdb", "");
+                    string valueENtoEN = IniFileHelper.ReadValue("AD", CurrentWord, "db\\bn2bn_adba.spdb", "");
                     string enValue = SPDICDB_M.SPCEM.Decrypt(valueENtoEN, true);
 
                     bn2bnAdLimited = "<b>অপরাজেয় ডিকশনারি *প্রো* এর ডাটাবেজ হতেঃ</b>\n" + StringExtensions.Truncate(enValue, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
@@ -1476,15 +1476,15 @@ namespace vallalin
                 switch (metroTabControlDictionary.SelectedTab.Text.ToString())
                 {
                     case "offline":
-                        torvorio_114();
+                        LoadOffline();
                         break;
 
                     case "e2b(classic)":
-                        torvorio_115();
+                        LoadE2BClassic();
                         break;
 
                     case "bn2en":
-                        torvorio_153();
+                        LoadBn2En();
                         break;
 
                     case "bn2bn":
@@ -1510,7 +1510,7 @@ namespace vallalin
         {
             try
             {
-                torvorio_57 = metroTextBoxSearch.Text;
+                CurrentWord = metroTextBoxSearch.Text;
                 UpdateReportDesk();
 
                 metroTabControlOptions.SelectedIndex = 0;
@@ -1716,7 +1716,7 @@ namespace vallalin
 
         
         /// <summary>
-        /// Clearing with the handler detached and then restoring torvorio_57 with it attached forces
+        /// Clearing with the handler detached and then restoring CurrentWord with it attached forces
         /// one TextChanged pass, so the newly selected tab loads the current word.
         /// </summary>
         void metroTabControlDictionary_SelectedIndexChanged(object sender, EventArgs e)
@@ -1724,7 +1724,7 @@ namespace vallalin
             metroTextBoxSearch.TextChanged -= metroTextBoxSearch_TextChanged;
             metroTextBoxSearch.Text = "";
             metroTextBoxSearch.TextChanged += metroTextBoxSearch_TextChanged;
-            metroTextBoxSearch.Text = torvorio_57;
+            metroTextBoxSearch.Text = CurrentWord;
             LoadSelectedTab();
         }
         
@@ -1736,16 +1736,16 @@ namespace vallalin
         {
             try
             {
-                torvorio_57 = listBoxBookmarks.SelectedItem.ToString();
+                CurrentWord = listBoxBookmarks.SelectedItem.ToString();
                 if (FindLangClass.FindLang(listBoxBookmarks.SelectedItem.ToString().Substring(0, 1)) == "Bangla")
                 {
                     dictionaryFile = AppPaths.B2EMegaDatabase;
-                    torvorio_114();
+                    LoadOffline();
                 }
                 if (FindLangClass.FindLang(listBoxBookmarks.SelectedItem.ToString().Substring(0, 1)) == "English")
                 {
                     dictionaryFile = AppPaths.E2BMegaDatabase;
-                    torvorio_114();
+                    LoadOffline();
                 }
             }
             catch { }
@@ -1771,35 +1771,35 @@ namespace vallalin
         private void bookmarkThisToolStripMenuItem_Click(object sender, EventArgs e)
         {
             contextAction = "Bookmarked";
-            torvorio_112();
+            RunContextAction();
         }
 
         private void pronounciationToolStripMenuItem_Click(object sender, EventArgs e)
         {
             contextAction = "Pronounched";
-            torvorio_112();
+            RunContextAction();
         }
 
         private void googleSearchToolStripMenuItem_Click(object sender, EventArgs e)
         {
             contextAction = "Search";
-            torvorio_112();
+            RunContextAction();
         }
         
         /// <summary>
-        /// Deletes the selected list item's section. The prompt names torvorio_57, which can differ
+        /// Deletes the selected list item's section. The prompt names CurrentWord, which can differ
         /// from the selection. With no selection, ToString throws and the catch shows the message.
         /// </summary>
         private void metroLinkBookmarkRemoved_Click(object sender, EventArgs e)
         {
             try
             {
-                switch (MessageBox.Show("Do you like to remove bookmark " + torvorio_57 + " ?", "Bookmark", MessageBoxButtons.YesNo))
+                switch (MessageBox.Show("Do you like to remove bookmark " + CurrentWord + " ?", "Bookmark", MessageBoxButtons.YesNo))
                 {
                     case DialogResult.Yes:
                         {
                             IniFileHelper.DeleteSection(listBoxBookmarks.SelectedItem.ToString(), AppPaths.BookmarkFile);
-                            torvorio_110();
+                            RefreshBookmarks();
                             MessageBox.Show(this, "Bookmark removed sucessfull !", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             break;
                         }
@@ -1818,14 +1818,14 @@ namespace vallalin
 
         void UpdateReportDesk()
         {
-            if (String.IsNullOrEmpty(torvorio_57))
+            if (String.IsNullOrEmpty(CurrentWord))
             {
                 panelReportDesk.Visible = false;
                 htmlPanelOfflineResult.Text = null;
             }
             else
             {
-                if (String.IsNullOrEmpty(IniFileHelper.ReadValue("SearchMissing", torvorio_57,torvorio_56,"")))
+                if (String.IsNullOrEmpty(IniFileHelper.ReadValue("SearchMissing", CurrentWord,ReportFilePath,"")))
                 {
                     panelReportDesk.Visible = true;
                 }
@@ -1840,7 +1840,7 @@ namespace vallalin
         {
             try
             {
-                torvorio_57 = listBoxSearchResults.SelectedItem.ToString();
+                CurrentWord = listBoxSearchResults.SelectedItem.ToString();
                 ShowSelectedWord();
                 UpdateReportDesk();
                 
@@ -1979,7 +1979,7 @@ namespace vallalin
         /// </summary>
         private void updateTimer_Elapsed(object source, System.Timers.ElapsedEventArgs e)
         {
-            torvorio_519.Stop();
+            updateTimer.Stop();
             // Copies report settings from the downloaded update file into the report settings
             // file. Missing keys become empty, except the interval (3600000) and the GoLinks flag
             // ("ON"), which keep their defaults. A download not yet on disk leaves them as they were.
@@ -1997,7 +1997,7 @@ namespace vallalin
                 // Both values are parsed as plain integers. Any non-numeric build number or a
                 // missing downloaded file throws, and the catch below skips the version comparison
                 // without a message.
-                int currentVersion = int.Parse(torvorio_513);
+                int currentVersion = int.Parse(MinorVersion);
                 int latestVersion = int.Parse(IniFileHelper.ReadValue("GalnoNia", "MinorVersion", AppPaths.AucFile, ""));
                 // A positive result means the downloaded build number is higher than the running
                 // one, for example 42 against 41. Equal numbers show a message only when the check
@@ -2014,7 +2014,7 @@ namespace vallalin
                 {
                     // Set to "True" only by the menu's update check. Startup checks leave it
                     // unset, so equal versions stay silent.
-                    if(torvorio_516 == "True")
+                    if(ManualUpdateCheck == "True")
                     {
                         MessageBox.Show("You are already using latest version !", "No need to update", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -2101,9 +2101,9 @@ namespace vallalin
             if(IsInternetAvailable().ToString()=="True")
             {
                 checkForUpdateToolStripMenuItem.Enabled = false;
-                torvorio_516 = "True";
+                ManualUpdateCheck = "True";
                 checkForUpdateToolStripMenuItem.Text = "Checking for update...";
-                torvorio_117();
+                CheckForUpdate();
             }
             else
             {
@@ -2123,7 +2123,7 @@ namespace vallalin
                 {
                     try
                     {
-                        torvorio_58 = sharpClipboard.ClipboardText.ToLower();
+                        CapturedWord = sharpClipboard.ClipboardText.ToLower();
                         Clipboard.Clear();
                         PopupTransWinForm openPopup = (PopupTransWinForm)Application.OpenForms["frmPopupTransWin"];
                         if (openPopup != null)
@@ -2148,7 +2148,7 @@ namespace vallalin
             }
             else
             {
-                Browser.OpenLink("https://dict.cyrivex.example/?s=" + Uri.EscapeDataString(torvorio_57 ?? ""));
+                Browser.OpenLink("https://dict.cyrivex.example/?s=" + Uri.EscapeDataString(CurrentWord ?? ""));
             }
         }
 
@@ -2244,7 +2244,7 @@ namespace vallalin
                             break;
                         }
                 }
-                torvorio_110();
+                RefreshBookmarks();
             }
             catch
             {
@@ -2263,25 +2263,25 @@ namespace vallalin
         /// </summary>
         void CreateUsageFile()
         {
-            if(!File.Exists(torvorio_56))
+            if(!File.Exists(ReportFilePath))
             {
-                File.WriteAllText(torvorio_56, "don't edit this file manually.this is a auto generated file created by GalnoNia. Read privacy policy here : https://cyrivex.example/blog/532/ ", Encoding.Unicode);
+                File.WriteAllText(ReportFilePath, "don't edit this file manually.this is a auto generated file created by GalnoNia. Read privacy policy here : https://cyrivex.example/blog/532/ ", Encoding.Unicode);
 
                 var UserName = System.Security.Principal.WindowsIdentity.GetCurrent().Name;
                 var OSVersion = Environment.OSVersion.ToString();
                 string dateCurrent = DateTime.Today.ToString("yyyy-MM-dd");
                 string ProductVersion = Application.ProductVersion.ToString();
 
-                IniFileHelper.WriteValue("Information", "Username", UserName, torvorio_56);
-                IniFileHelper.WriteValue("Information", "OSVersion", OSVersion, torvorio_56);
-                IniFileHelper.WriteValue("Information", "InstalledDate", dateCurrent, torvorio_56);
-                IniFileHelper.WriteValue("Information", "ProductVersion", ProductVersion, torvorio_56);
+                IniFileHelper.WriteValue("Information", "Username", UserName, ReportFilePath);
+                IniFileHelper.WriteValue("Information", "OSVersion", OSVersion, ReportFilePath);
+                IniFileHelper.WriteValue("Information", "InstalledDate", dateCurrent, ReportFilePath);
+                IniFileHelper.WriteValue("Information", "ProductVersion", ProductVersion, ReportFilePath);
             }
         }
         
         private void metroLinkSendUsReportYes_Click(object sender, EventArgs e)
         {
-            IniFileHelper.WriteValue("SearchMissing", torvorio_57, metroTabControlDictionary.SelectedTab.ToString() + "@Satisfied", torvorio_56);
+            IniFileHelper.WriteValue("SearchMissing", CurrentWord, metroTabControlDictionary.SelectedTab.ToString() + "@Satisfied", ReportFilePath);
             panelReportDesk.Visible = false;
             ToastNotification.WordMeaningLoad("সফল", "রিপোর্ট সফলভাবে পাঠানো হয়েছে", 1000, AppPaths.ToastReportSendFile);
 
@@ -2289,14 +2289,14 @@ namespace vallalin
 
         private void metroLinkSendUsReportNo_Click(object sender, EventArgs e)
         {
-            IniFileHelper.WriteValue("SearchMissing", torvorio_57, metroTabControlDictionary.SelectedTab.ToString() + "@NotAtAll", torvorio_56);
+            IniFileHelper.WriteValue("SearchMissing", CurrentWord, metroTabControlDictionary.SelectedTab.ToString() + "@NotAtAll", ReportFilePath);
             panelReportDesk.Visible = false;
             ToastNotification.WordMeaningLoad("সফল", "রিপোর্ট সফলভাবে পাঠানো হয়েছে", 1000, AppPaths.ToastReportSendFile);
         }
 
         private void metroLinkSendUsReportMedium_Click(object sender, EventArgs e)
         {
-            IniFileHelper.WriteValue("SearchMissing", torvorio_57, metroTabControlDictionary.SelectedTab.ToString()+"@NotBad", torvorio_56);
+            IniFileHelper.WriteValue("SearchMissing", CurrentWord, metroTabControlDictionary.SelectedTab.ToString()+"@NotBad", ReportFilePath);
             panelReportDesk.Visible = false;
             ToastNotification.WordMeaningLoad("সফল", "রিপোর্ট সফলভাবে পাঠানো হয়েছে", 1000, AppPaths.ToastReportSendFile);
         }
@@ -2304,7 +2304,7 @@ namespace vallalin
         //BookmarksOptionMenu
         private void metroLinkRefreshBookmark_Click(object sender, EventArgs e)
         {
-            torvorio_110();
+            RefreshBookmarks();
         }
 
         /// <summary>

@@ -332,7 +332,7 @@ namespace GalnoNia.Forms
 
                 // Setting Text raises TextChanged, which runs the full lookup for the captured
                 // word before the form is shown.
-                this.metroTextBoxSearch.Text = vallalin.frmMain.torvorio_58;
+                this.metroTextBoxSearch.Text = vallalin.frmMain.CapturedWord;
                 this.StartPosition = FormStartPosition.Manual;
                 // Opens the popup with its top-left corner at the mouse pointer. StartPosition
                 // must be Manual or Location is ignored.
