@@ -120,7 +120,7 @@ namespace vallalin
 
                 if (SharedState.Text == "Valid")
                 {
-                    hotKeyDictionaryMain.AddHotKey("Control + Alt + " + IniFileHelper.ReadValue("Application", "ShowHideHotkey", AppPaths.ApplicationFile, "") + "");
+                    hotKeyDictionaryMain.AddHotKey("Control + Alt + " + IniFileHelper.ReadValue("Application", "ShowHideHotkey", AppPaths.ApplicationFile, ""));
                 }
 
                 listBoxSearchResults.Font = new Font(IniFileHelper.ReadValue("Font", "ListboxFontName", AppPaths.ApplicationFile, "Nirmala UI"), int.Parse(IniFileHelper.ReadValue("Font", "ListboxFontSize", AppPaths.ApplicationFile, "10")));
@@ -558,7 +558,7 @@ namespace vallalin
         //update function
         public void CheckForUpdate()
         {
-            if (IsInternetAvailable().ToString() == "True")
+            if (IsInternetAvailable())
             {
                 try
                 {
@@ -1138,7 +1138,7 @@ namespace vallalin
                 }
 
                 //system tray menu
-                if (e.HotKey == "Control + Alt + " + IniFileHelper.ReadValue("Application", "ShowHideHotkey", AppPaths.ApplicationFile, "") + "")
+                if (e.HotKey == "Control + Alt + " + IniFileHelper.ReadValue("Application", "ShowHideHotkey", AppPaths.ApplicationFile, ""))
                 {
                     if (this.WindowState == FormWindowState.Normal)
                     {
@@ -1473,7 +1473,7 @@ namespace vallalin
         {
             try
             {
-                switch (metroTabControlDictionary.SelectedTab.Text.ToString())
+                switch (metroTabControlDictionary.SelectedTab.Text)
                 {
                     case "offline":
                         LoadOffline();
@@ -1596,7 +1596,7 @@ namespace vallalin
         }
         private void metroBtnEnBnClassicDBDownload_Click(object sender, EventArgs e)
         {
-            if (IsInternetAvailable().ToString() == "True")
+            if (IsInternetAvailable())
             {
                 Hide();
                 metroBtnEnBnClassicDBDownload.Enabled = false;
@@ -1920,7 +1920,7 @@ namespace vallalin
 
         private void metroButtonEntoEnDBDownload_Click(object sender, EventArgs e)
         {
-            if (IsInternetAvailable().ToString() == "True")
+            if (IsInternetAvailable())
             {
                 Hide();
                 metroButtonEntoEnDBDownload.Enabled = false;
@@ -1938,7 +1938,7 @@ namespace vallalin
         
         private void metroButtonDownloadDBbn2enD_Click(object sender, EventArgs e)
         {
-            if (IsInternetAvailable().ToString() == "True")
+            if (IsInternetAvailable())
             {
                 Hide();
                 metroButtonDownloadDBbn2enD.Enabled = false;
@@ -1956,7 +1956,7 @@ namespace vallalin
 
         private void metroButtonBN2BNDBDonwload_Click(object sender, EventArgs e)
         {
-            if(IsInternetAvailable().ToString() == "True")
+            if(IsInternetAvailable())
             {
                 Hide();
                 metroButtonBN2BNDBDonwload.Enabled = false;
@@ -2070,7 +2070,7 @@ namespace vallalin
 
         private void metroLinkReportForm_Click(object sender, EventArgs e)
         {
-            if(IsInternetAvailable().ToString()=="True")
+            if(IsInternetAvailable())
             {
                 if(metroTextBoxSearch.Text.Length==0)
                 {
@@ -2098,7 +2098,7 @@ namespace vallalin
 
         private void checkForUpdateToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if(IsInternetAvailable().ToString()=="True")
+            if(IsInternetAvailable())
             {
                 checkForUpdateToolStripMenuItem.Enabled = false;
                 ManualUpdateCheck = "True";
@@ -2210,7 +2210,7 @@ namespace vallalin
 
         private void metroTileDBInstallTOP_Click(object sender, EventArgs e)
         {
-            if (IsInternetAvailable().ToString() == "True")
+            if (IsInternetAvailable())
             {
                 Visible = false;
                 frmDatabaseDownloader.SelectedDatabaseIndex = 0;
