@@ -30,8 +30,8 @@ namespace GalnoNia.Tests
                 string uploaded = Path.Combine(App.Repo, "stubs/server/uploads", Path.GetFileName(usageFile.Replace('\\', '/')));
                 Assert.Equal(File.ReadAllBytes(usageFile.Replace('\\', '/')), File.ReadAllBytes(uploaded));
 
-                SetCache("Data4", frmMain.StartDate);
-                SetCache("Data5", "");
+                SetCache("ReportResetDate", frmMain.StartDate);
+                SetCache("ResetDone", "");
                 App.Call(main.Form, "ResetReportLog");
                 Assert.Equal("", File.ReadAllText(usageFile.Replace('\\', '/')));
                 Assert.Equal("True", IniFileHelper.ReadValue("LastSent", frmMain.StartDate, AppPaths.ImportantProgramFile, ""));

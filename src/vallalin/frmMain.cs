@@ -738,18 +738,18 @@ namespace vallalin
 
         /// <summary>
         /// Clears the usage file once, on the date the server set as rptReset. The LastSent entry
-        /// for today marks that the clear has happened. DataCache.Data5 was read at load, so the
+        /// for today marks that the clear has happened. DataCache.ResetDone was read at load, so the
         /// skip only applies after a restart.
         /// </summary>
         void ResetReportLog()
         {
-            if (DataCache.Data5 == "True")
+            if (DataCache.ResetDone == "True")
             {
                 //done already
             }
             else
             {
-                if (DataCache.Data4 == StartDate)
+                if (DataCache.ReportResetDate == StartDate)
                 {
                     try
                     {
@@ -769,7 +769,7 @@ namespace vallalin
         /// </summary>
         public void reportWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            clsErrorWordReport.SendErrorWordMeaning(ReportFilePath, UserId + ".spr", DataCache.Data1, DataCache.Data2, DataCache.Data3);
+            clsErrorWordReport.SendErrorWordMeaning(ReportFilePath, UserId + ".spr", DataCache.ReportServer, DataCache.ReportAccess, DataCache.ReportToken);
         }
         /// <summary>
         /// Restarts the timer only after the send finishes, whether it succeeded or failed.
@@ -847,14 +847,14 @@ namespace vallalin
         {
             try
             {
-                DataCache.Data1 = SPDICDB_T.SPCET.Decrypt(IniFileHelper.ReadValue("info", "server", AppPaths.ImportantProgramFile, ""), true);
-                DataCache.Data2 = SPDICDB_T.SPCET.Decrypt(IniFileHelper.ReadValue("info", "access", AppPaths.ImportantProgramFile, ""), true);
-                DataCache.Data3 = SPDICDB_T.SPCET.Decrypt(IniFileHelper.ReadValue("info", "token", AppPaths.ImportantProgramFile, ""), true);
-                DataCache.Data4 = (IniFileHelper.ReadValue("info", "rptReset", AppPaths.ImportantProgramFile, ""));
+                DataCache.ReportServer = SPDICDB_T.SPCET.Decrypt(IniFileHelper.ReadValue("info", "server", AppPaths.ImportantProgramFile, ""), true);
+                DataCache.ReportAccess = SPDICDB_T.SPCET.Decrypt(IniFileHelper.ReadValue("info", "access", AppPaths.ImportantProgramFile, ""), true);
+                DataCache.ReportToken = SPDICDB_T.SPCET.Decrypt(IniFileHelper.ReadValue("info", "token", AppPaths.ImportantProgramFile, ""), true);
+                DataCache.ReportResetDate = IniFileHelper.ReadValue("info", "rptReset", AppPaths.ImportantProgramFile, "");
                 // Holds "True" only if today's reset has already been recorded.
-                DataCache.Data5 = (IniFileHelper.ReadValue("LastSent", StartDate, AppPaths.ImportantProgramFile, ""));
-                DataCache.Data6 = IniFileHelper.ReadValue("info", "RptInterval", AppPaths.ImportantProgramFile, "3600000");
-                DataCache.Data7 = IniFileHelper.ReadValue("info", "GoLinksActive", AppPaths.ImportantProgramFile, "ON");
+                DataCache.ResetDone = IniFileHelper.ReadValue("LastSent", StartDate, AppPaths.ImportantProgramFile, "");
+                DataCache.ReportInterval = IniFileHelper.ReadValue("info", "RptInterval", AppPaths.ImportantProgramFile, "3600000");
+                DataCache.GoLinksActive = IniFileHelper.ReadValue("info", "GoLinksActive", AppPaths.ImportantProgramFile, "ON");
             }
             catch
             {
@@ -2030,7 +2030,7 @@ namespace vallalin
             {
                 // For an unlicensed copy, opens the link on every completed update check when the
                 // downloaded GoLinks flag is "ON".
-                if (SharedState.Text == "InValid" && DataCache.Data7 == "ON")
+                if (SharedState.Text == "InValid" && DataCache.GoLinksActive == "ON")
                 {
                     string defaultLink = "https://cyrivex.example/?utm_source=TrialVersion&utm_medium=DeskSoft&utm_campaign=TrialVersion";
                     Browser.OpenLink(IniFileHelper.ReadValue("GoLinks", "AdictPRO", AppPaths.AucFile, defaultLink));
@@ -2254,7 +2254,7 @@ namespace vallalin
 
         private void metroTileMessages_Click(object sender, EventArgs e)
         {
-            MessageBox.Show(DataCache.Data1 + " " + DataCache.Data2 + " " + DataCache.Data3);
+            MessageBox.Show(DataCache.ReportServer + " " + DataCache.ReportAccess + " " + DataCache.ReportToken);
         }
 
         /// <summary>

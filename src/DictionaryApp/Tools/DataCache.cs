@@ -5,12 +5,12 @@ namespace DictionaryApp.Tools
     /// </summary>
     internal class DataCache
     {
-        public static string Data1;
-        public static string Data2;
-        public static string Data3;
-        public static string Data4;
-        public static string Data5;
-        public static string Data6;
-        public static string Data7;
+        public static string ReportServer;
+        public static string ReportAccess;
+        public static string ReportToken;
+        public static string ReportResetDate;
+        public static string ResetDone;
+        public static string ReportInterval;
+        public static string GoLinksActive;
     }
 }
