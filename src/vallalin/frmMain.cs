@@ -831,12 +831,12 @@ namespace vallalin
         {
             string[] banglaWords = IniFileHelper.ReadSections(AppPaths.BnwrFile);
             string[] englishWords = IniFileHelper.ReadSections(AppPaths.E2BWrbFile);
-            WordLists.Words1 = banglaWords.ToArray<string>();
-            WordLists.Words2 = englishWords.ToArray<string>();
+            WordLists.BanglaWords = banglaWords.ToArray<string>();
+            WordLists.EnglishWords = englishWords.ToArray<string>();
             // AddRange appends. Calling this more than once would duplicate entries in the
             // combined list.
-            WordLists.WordList.AddRange(WordLists.Words1);
-            WordLists.WordList.AddRange(WordLists.Words2);
+            WordLists.WordList.AddRange(WordLists.BanglaWords);
+            WordLists.WordList.AddRange(WordLists.EnglishWords);
         }
 
         /// <summary>

@@ -7,9 +7,9 @@ namespace DictionaryApp.Tools
     /// </summary>
     public static class WordLists
     {
-        internal static string[] Words1;
-        internal static string[] Words2;
-        internal static string[] Words3;
+        internal static string[] BanglaWords;
+        internal static string[] EnglishWords;
+        internal static string[] WordArray;
         internal static List<string> WordList = new List<string>();
     }
 }

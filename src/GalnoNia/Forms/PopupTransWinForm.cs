@@ -304,8 +304,8 @@ namespace GalnoNia.Forms
         private void PopupTransWin_Load(object sender, EventArgs e)
         {
             // Rebuilds the suggestion array from the shared list each time a popup loads.
-            WordLists.Words3 = WordLists.WordList.ToArray();
-            this.metroTextBoxSearch.AutoCompleteCustomSource.AddRange(WordLists.Words3);
+            WordLists.WordArray = WordLists.WordList.ToArray();
+            this.metroTextBoxSearch.AutoCompleteCustomSource.AddRange(WordLists.WordArray);
             this.metroTextBoxSearch.AutoCompleteSource = AutoCompleteSource.CustomSource;
             this.metroTextBoxSearch.AutoCompleteMode = AutoCompleteMode.Suggest;
             Application.DoEvents();
