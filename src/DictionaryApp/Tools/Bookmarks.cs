@@ -11,22 +11,20 @@ namespace DictionaryApp.Tools
     /// </summary>
     public static class Bookmarks
     {
-        public static void LoadBookmarks(System.Windows.Forms.ListBox listbo)
+        public static void LoadBookmarks(System.Windows.Forms.ListBox listBox)
         {
             // The path is resolved against the current directory, so the file read depends on
             // where the process was started.
             string[] sections = IniFileHelper.ReadSections(System.IO.Path.GetFullPath(@"bookmark.ini"));
             if (sections != null)
             {
-                string myString;
-                myString = string.Join(Environment.NewLine, sections);
-                string s = myString;
+                string s = string.Join(Environment.NewLine, sections);
                 using (System.IO.StringReader sr = new System.IO.StringReader(s))
                 {
                     string line;
                     while ((line = sr.ReadLine()) != null)
                     {
-                        listbo.Items.Add(line);
+                        listBox.Items.Add(line);
                     }
                 }
             }
