@@ -85,21 +85,20 @@ namespace SPDictionaryPRO
             this.Size = new Size(418, 220);
             metroTextBoxWordName.Text = vallalin.frmMain.CurrentWord;
 
-            Random ss = new Random();
+            Random firstRandom = new Random();
             // Two Random instances created back to back on .NET Framework can get the same
             // time-based seed.
-            Random ss1 = new Random();
-            // Next's upper bound is exclusive, so x1 is 1 to 3 and y1 is 5 to 8. Their sum is 6 to
-            // 11, which always lies inside metroComboBoxResult's items 5 to 12. For example, 2 + 7
-            // gives 9.
-            var x1 = Convert.ToInt32(ss.Next(1, 4));
-            var y1 = Convert.ToInt32(ss1.Next(5, 9));
+            Random secondRandom = new Random();
+            // Next's upper bound is exclusive, so firstNumber is 1 to 3 and secondNumber is 5 to 8.
+            // Their sum is 6 to 11, which always lies inside metroComboBoxResult's items 5 to 12.
+            // For example, 2 + 7 gives 9.
+            var firstNumber = firstRandom.Next(1, 4);
+            var secondNumber = secondRandom.Next(5, 9);
 
-            metroLabelStr1.Text = x1.ToString();
-            metroLabelStr2.Text = y1.ToString();
+            metroLabelStr1.Text = firstNumber.ToString();
+            metroLabelStr2.Text = secondNumber.ToString();
 
-            var z = x1 + y1;
-            CaptchaAnswer = z;
+            CaptchaAnswer = firstNumber + secondNumber;
 
         }
 

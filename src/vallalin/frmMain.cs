@@ -370,17 +370,17 @@ namespace vallalin
             {
                 if (FindLangClass.FindLang(CurrentWord.Substring(0, 1)) == "English")
                 {
-                    string valueBNtoEN = IniFileHelper.ReadValue("ENtoBN", CurrentWord, "db\\bilingual_BA.spdb", "");
-                    string ba2 = SPDICDB_M.SPCEM.Decrypt(valueBNtoEN, true);
-                    bilingualFull = "<b>বাংলা একাডেমি ডিকশনারি-</b>\n" + ba2;
-                    bilingualLimited = "<b>বাংলা একাডেমি-এর ডিকশনারি-</b>\n" + StringExtensions.Truncate(ba2, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
+                    string encryptedBa = IniFileHelper.ReadValue("ENtoBN", CurrentWord, "db\\bilingual_BA.spdb", "");
+                    string baMeaning = SPDICDB_M.SPCEM.Decrypt(encryptedBa, true);
+                    bilingualFull = "<b>বাংলা একাডেমি ডিকশনারি-</b>\n" + baMeaning;
+                    bilingualLimited = "<b>বাংলা একাডেমি-এর ডিকশনারি-</b>\n" + StringExtensions.Truncate(baMeaning, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
                 }
                 if (FindLangClass.FindLang(CurrentWord.Substring(0, 1)) == "Bangla")
                 {
-                    string valueBNtoEN = IniFileHelper.ReadValue("BNtoEN", CurrentWord, "db\\bilingual_BA.spdb", "");
-                    string ba2 = SPDICDB_M.SPCEM.Decrypt(valueBNtoEN, true);
-                    bilingualFull = "<b>বাংলা একাডেমি ডিকশনারি- </b>\n" + ba2;
-                    bilingualLimited = "<b>বাংলা একাডেমি ডিকশনারি-</b>\n" + StringExtensions.Truncate(ba2, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
+                    string encryptedBa = IniFileHelper.ReadValue("BNtoEN", CurrentWord, "db\\bilingual_BA.spdb", "");
+                    string baMeaning = SPDICDB_M.SPCEM.Decrypt(encryptedBa, true);
+                    bilingualFull = "<b>বাংলা একাডেমি ডিকশনারি- </b>\n" + baMeaning;
+                    bilingualLimited = "<b>বাংলা একাডেমি ডিকশনারি-</b>\n" + StringExtensions.Truncate(baMeaning, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
                 }
             }
             catch
@@ -1400,10 +1400,10 @@ namespace vallalin
                 
                 try
                 {
-                    string valueBNtoEN = IniFileHelper.ReadValue("BA", CurrentWord, "db\\bn2bn_adba.spdb", "");
-                    string value2 = SPDICDB_M.SPCEM.Decrypt(valueBNtoEN, true);
-                    bn2bnBaLimited = "<b>বাংলা একাডেমি-এর ডাটাবেজ হতেঃ</b>\n" + StringExtensions.Truncate(value2, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
-                    bn2bnBaFull = "<b>বাংলা একাডেমি-এর ডাটাবেজ হতেঃ</b>\n" + value2;
+                    string encryptedBa = IniFileHelper.ReadValue("BA", CurrentWord, "db\\bn2bn_adba.spdb", "");
+                    string baMeaning = SPDICDB_M.SPCEM.Decrypt(encryptedBa, true);
+                    bn2bnBaLimited = "<b>বাংলা একাডেমি-এর ডাটাবেজ হতেঃ</b>\n" + StringExtensions.Truncate(baMeaning, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
+                    bn2bnBaFull = "<b>বাংলা একাডেমি-এর ডাটাবেজ হতেঃ</b>\n" + baMeaning;
                 }
                 catch (Exception)
                 {
@@ -1413,11 +1413,11 @@ namespace vallalin
                 //en
                 try
                 {
-                    string valueENtoEN = IniFileHelper.ReadValue("AD", CurrentWord, "db\\bn2bn_adba.spdb", "");
-                    string enValue = SPDICDB_M.SPCEM.Decrypt(valueENtoEN, true);
+                    string encryptedAd = IniFileHelper.ReadValue("AD", CurrentWord, "db\\bn2bn_adba.spdb", "");
+                    string adMeaning = SPDICDB_M.SPCEM.Decrypt(encryptedAd, true);
 
-                    bn2bnAdLimited = "<b>অপরাজেয় ডিকশনারি *প্রো* এর ডাটাবেজ হতেঃ</b>\n" + StringExtensions.Truncate(enValue, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
-                    bn2bnAdFull = "<b>অপরাজেয় ডিকশনারি *প্রো* এর ডাটাবেজ হতেঃ</b>\n" + enValue;
+                    bn2bnAdLimited = "<b>অপরাজেয় ডিকশনারি *প্রো* এর ডাটাবেজ হতেঃ</b>\n" + StringExtensions.Truncate(adMeaning, 20) + ".....<p style='color:red'>Want to read more ? upgrade to *PRO*</p>";
+                    bn2bnAdFull = "<b>অপরাজেয় ডিকশনারি *প্রো* এর ডাটাবেজ হতেঃ</b>\n" + adMeaning;
                 }
                 catch (Exception)
                 {
@@ -2332,10 +2332,10 @@ namespace vallalin
 
             }
 
-            string getFullSentence = metroTextBoxAtrans.Text;
+            string sentence = metroTextBoxAtrans.Text;
             // Splitting on single spaces yields empty items for repeated spaces. The filter skips
             // them.
-            string[] words = getFullSentence.Split(' ');
+            string[] words = sentence.Split(' ');
             foreach (string word in words.Where(candidate => !string.IsNullOrEmpty(candidate)))
             {
                 try

@@ -45,10 +45,10 @@ namespace DictionaryApp.Tools
 
         public static void OpenHomePage()
         {
-            string v = Application.ProductVersion.ToString(); // Program Version
-            string ref1 = "Desktop";
+            string version = Application.ProductVersion;
+            string medium = "Desktop";
             // The program version goes into the source tag and the medium is always Desktop.
-            Browser.OpenLink("https://vendor.example/?utm_source=" + v + "&utm_campaign&utm_medium=" + ref1 + "&utm_content");
+            Browser.OpenLink("https://vendor.example/?utm_source=" + version + "&utm_campaign&utm_medium=" + medium + "&utm_content");
         }
 
         public static void OpenContactPage()

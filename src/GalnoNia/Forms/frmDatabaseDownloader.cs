@@ -269,7 +269,7 @@ namespace GalnoNia.Forms
             {
                 // The classic e2b database is a folder, so its install check is Directory.Exists,
                 // not File.Exists.
-                string adceDir = @"db/e2b-classic/";
+                string classicDir = @"db/e2b-classic/";
                 if (comboBoxDatabaseList.SelectedIndex == 1)
                 {
                     if (File.Exists(@"db/bilingual_BA.spdb"))
@@ -296,7 +296,7 @@ namespace GalnoNia.Forms
                 else if (comboBoxDatabaseList.SelectedIndex == 2)// true E2B
                 {
                     // The folder counts as installed even if it is empty.
-                    if (Directory.Exists(adceDir))
+                    if (Directory.Exists(classicDir))
                     {
                         metroButtonEntoEnDBDownload.Enabled = false;
                         pictureBox2.Image = System.Drawing.Image.FromFile(@"img/" + "ok_16x16.spf");

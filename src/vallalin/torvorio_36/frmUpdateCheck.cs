@@ -53,11 +53,11 @@ namespace vallalin.torvorio_36
 
         private void metroBtnDownloadNow_Click(object sender, EventArgs e)
         {
-            string typeEu = IniFileHelper.ReadValue("GalnoNia", "Type", AppPaths.AucFile, "");
+            string updateType = IniFileHelper.ReadValue("GalnoNia", "Type", AppPaths.AucFile, "");
             string patchUrl = IniFileHelper.ReadValue("GalnoNia", "patchUrl", AppPaths.AucFile, "");
-            string newDown = IniFileHelper.ReadValue("GalnoNia", "newDown", AppPaths.AucFile, "");
+            string newReleaseLink = IniFileHelper.ReadValue("GalnoNia", "newDown", AppPaths.AucFile, "");
 
-            if (typeEu == "MinorPatch")
+            if (updateType == "MinorPatch")
             {
                 // Disabled while the download runs; a failed one enables it again. Removing the
                 // handlers before adding them keeps a retry from running them twice.
@@ -70,14 +70,14 @@ namespace vallalin.torvorio_36
                 fileDownloader.DownloadFileAsync(source, AppPaths.UpdateFile);
             }
 
-            if (typeEu == "NewRelease")
+            if (updateType == "NewRelease")
             {
-                Browser.OpenLink(newDown);
+                Browser.OpenLink(newReleaseLink);
                 Close();
 
             }
 
-            if (typeEu == "MajorPatch")
+            if (updateType == "MajorPatch")
             {
                 UpdateType = "MajorPatch";
                 metroBtnDownloadNow.Enabled = false;
