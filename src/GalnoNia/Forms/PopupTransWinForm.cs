@@ -294,11 +294,10 @@ namespace GalnoNia.Forms
         private void TitleBar_MouseDown(object sender, MouseEventArgs e)
         {
             ReleaseCapture();
-            // With the header hidden, this tells Windows a left click landed on the caption (0xa1
-            // = WM_NCLBUTTONDOWN, 2 = HT_CAPTION), so dragging the tile or label moves the whole
-            // form. ReleaseCapture must come first so the control gives up the mouse and the
-            // system drag loop can take it.
-            SendMessage(base.Handle, 0xa1, 2, 0);
+            // With the header hidden, this tells Windows a left click landed on the caption, so
+            // dragging the tile or label moves the whole form. ReleaseCapture must come first so
+            // the control gives up the mouse and the system drag loop can take it.
+            SendMessage(base.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
         }
 
         private void PopupTransWin_Load(object sender, EventArgs e)
