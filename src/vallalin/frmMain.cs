@@ -1552,7 +1552,7 @@ namespace vallalin
                     // Licensed users get the configured count (default 10). Others always get 5
                     // plus an upgrade line. That line is selectable, and choosing it looks it up
                     // like a word.
-                    int resultCount = (int.Parse(IniFileHelper.ReadValue("SearchOptions", "ShowResults", AppPaths.ApplicationFile, "10")));
+                    int resultCount = int.Parse(IniFileHelper.ReadValue("SearchOptions", "ShowResults", AppPaths.ApplicationFile, "10"));
                     string[] matches;
                     int[] scores;
                     ClassDataFiltering.FindBestMatches(searchText, resultCount, out matches, out scores);
@@ -2270,7 +2270,7 @@ namespace vallalin
                 var UserName = System.Security.Principal.WindowsIdentity.GetCurrent().Name;
                 var OSVersion = Environment.OSVersion.ToString();
                 string dateCurrent = DateTime.Today.ToString("yyyy-MM-dd");
-                string ProductVersion = Application.ProductVersion.ToString();
+                string ProductVersion = Application.ProductVersion;
 
                 IniFileHelper.WriteValue("Information", "Username", UserName, ReportFilePath);
                 IniFileHelper.WriteValue("Information", "OSVersion", OSVersion, ReportFilePath);

@@ -118,7 +118,7 @@ Thanks to all Cyrivex Dictionary users who are inspired us to keep this project 
                 scrollingBox1.Padding = new Padding(10, 10, 0, 0);
                 // The version comes from the assembly's product version, and "(beta)" is always
                 // added, even on a release build.
-                metroLabelVer.Text = "ver. " + Application.ProductVersion.ToString() + "(beta)";
+                metroLabelVer.Text = "ver. " + Application.ProductVersion + "(beta)";
             }
             catch { }
 

@@ -46,7 +46,7 @@ namespace vallalin.torvorio_36
         }
         private void frmUpdateCheck_Load(object sender, EventArgs e)
         {
-            metroLabelCurrentVersion.Text = Application.ProductVersion.ToString();
+            metroLabelCurrentVersion.Text = Application.ProductVersion;
             metroLabelNewVer.Text = IniFileHelper.ReadValue("GalnoNia", "NewVersion", AppPaths.AucFile, "");
             htmlPanel1.Text = IniFileHelper.ReadValue("GalnoNia", "Details", AppPaths.AucFile, "");
         }
