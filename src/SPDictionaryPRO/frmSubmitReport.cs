@@ -135,8 +135,7 @@ namespace SPDictionaryPRO
             // The file length is read before this report is written, so the 150000-byte check
             // below uses the size from before this click. FileInfo.Length throws if the file is
             // missing, which Safety on load guards against.
-            FileInfo fi1 = new FileInfo(ReportFilePath);
-            var fs = fi1.Length;
+            long reportSize = new FileInfo(ReportFilePath).Length;
             try
             {
                 // If no error type is picked, SelectedItem is null. The exception skips both
@@ -154,7 +153,7 @@ namespace SPDictionaryPRO
                 metroComboBox1.DroppedDown = true;
                 return;
             }
-            if (fs > 150000)
+            if (reportSize > 150000)
             {
                 MessageBox.Show("দারুন ! আপনি আরো শব্দার্থ সংশোধন করতে চান এটা দেখে আমরা অত্যন্ত আনন্দিত এবং অভিভূত\nআপনি অনুগ্রহ করে আমাদের সাথে যোগাযোগ করুনঃ +8801700000000\n\n" +
 "*এই রিপর্টি আর পাঠানো সম্ভব নয় । এটি আমাদের রেগুলার লিমিট ক্রস করেছে ।\n" +
